@@ -77,6 +77,7 @@ namespace Gas_Monitor
 
             Int16[] Parameter = new Int16[8];
             UInt16[] writeBuffer = new UInt16[Function];
+            string returnString = "";
             writeBuffer[0] = pass;
             writeBuffer[1] = state;
             // Model code goes to register 2. If the selected model has no row in dtModel, register

@@ -230,7 +230,7 @@ namespace Gas_Monitor
             btnGraphStart.Enabled = true;
             btnGraphStop.Enabled = false;
             cbListGraph.Enabled = true;
-            foreach (int i in cbListGraph.CheckedIndices)
+            foreach (int i in new System.Collections.ArrayList(cbListGraph.CheckedIndices))
                 cbListGraph.SetItemCheckState(i, CheckState.Unchecked);
             listPointsADC.Clear();
             listPointsGCV.Clear();

@@ -16,6 +16,12 @@ using Timer = System.Timers.Timer;
 
 namespace Gas_Monitor
 {
+    public delegate void GUIStatus(string paramString);
+    public delegate void GUIClear();
+    public delegate void GUIReset();
+    public delegate void GuiMenuReset();
+    public delegate void GUIDelegate(object dedektor);
+
     public partial class Form1 : Form
     {
         /// <summary>
@@ -63,6 +69,12 @@ namespace Gas_Monitor
         private Timer timer = new Timer();
         private bool isFirst = true;
         private string FWDate = "";
+        private bool isPolling, isConnected, isBusy, isGraph, isLogging, isCalibration, isWriting;
+        private bool isOlcumTemizHava, isOlcumSpan, isOlcumDogrulama;
+        private int pollCount, logStartIndex;
+        private string dedektorModel = "";
+        private System.IO.StreamWriter logger;
+        private DateTime dtStart, dtStop;
 
         /*Custom Value's Start Here....*/
         PointPairList dataList1 = new PointPairList();
@@ -338,9 +350,7 @@ namespace Gas_Monitor
                 btnGraphStop.Enabled = false;
                 cbListGraph.Enabled = true;
 
-                // Unchecking an item removes it from CheckedIndices while the loop is walking that
-                // same collection.
-                foreach (int cb in cbListGraph.CheckedIndices)
+                foreach (int cb in new System.Collections.ArrayList(cbListGraph.CheckedIndices))
                 {
                     cbListGraph.SetItemCheckState(cb, CheckState.Unchecked);
                 }
