@@ -328,6 +328,7 @@ namespace Gas_Monitor
             pnlDataGraph.Visible = false;
             pnlCalibration.Visible = false;
             pnlWrite.Visible = false;
+            pnlSertifika.Visible = false;
             pnlEventLog.Visible = false;
             isWriting = false;
             isPolling = true;
@@ -733,6 +734,7 @@ namespace Gas_Monitor
             pnlDataGraph.Visible = false;
             pnlCalibration.Visible = false;
             pnlWrite.Visible = false;
+            pnlEventLog.Visible = false;
             txtSStandartlar.Text = Properties.Settings.Default.Standartlar;
             txtGazNo.Text = Properties.Settings.Default.GazNo;
             txtTupSeriNo.Text = Properties.Settings.Default.TupSeriNo;

@@ -182,6 +182,7 @@ namespace Gas_Monitor
             {
                 Gas_Monitor.Properties.Settings.Default.Standartlar = txtSStandartlar.Text;
                 Gas_Monitor.Properties.Settings.Default.KalibrasyonGazi = txtKalibrasyonGazi.Text;
+                Gas_Monitor.Properties.Settings.Default.KalibrasyonuYapan = txtKalibrasyonuYapan.Text;
                 Gas_Monitor.Properties.Settings.Default.GazNo = txtGazNo.Text;
                 Gas_Monitor.Properties.Settings.Default.TupSeriNo = txtTupSeriNo.Text;
                 Gas_Monitor.Properties.Settings.Default.TupKontrol = txtTupKontrol.Text;
@@ -411,7 +412,7 @@ namespace Gas_Monitor
         {
             if (cbZeroSpreoins.Checked)
             {
-                nAnalogOutLevel3Zero.Maximum = decimal.Parse("4.3");
+                nAnalogOutLevel3Zero.Maximum = decimal.Parse("4.3", System.Globalization.CultureInfo.InvariantCulture);
             }
             else
             {

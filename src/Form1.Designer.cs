@@ -2111,7 +2111,7 @@ namespace Gas_Monitor
             this.gbKonfigurasyon.Controls.Add(this.btn_gonder);
             this.gbKonfigurasyon.Location = new System.Drawing.Point(5, 5);
             this.gbKonfigurasyon.Name = "gbKonfigurasyon";
-            this.gbKonfigurasyon.Size = new System.Drawing.Size(830, 520);
+            this.gbKonfigurasyon.Size = new System.Drawing.Size(830, 560);
             this.gbKonfigurasyon.TabIndex = 0;
             this.gbKonfigurasyon.Text = "Konfigürasyon";
             // 
@@ -2125,9 +2125,9 @@ namespace Gas_Monitor
             // cbModel
             // 
             this.cbModel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbModel.Location = new System.Drawing.Point(135, 22);
+            this.cbModel.Location = new System.Drawing.Point(125, 22);
             this.cbModel.Name = "cbModel";
-            this.cbModel.Size = new System.Drawing.Size(135, 21);
+            this.cbModel.Size = new System.Drawing.Size(150, 21);
             this.cbModel.TabIndex = 1;
             // 
             // label63
@@ -2140,9 +2140,9 @@ namespace Gas_Monitor
             // cbSensorType
             // 
             this.cbSensorType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSensorType.Location = new System.Drawing.Point(135, 49);
+            this.cbSensorType.Location = new System.Drawing.Point(125, 49);
             this.cbSensorType.Name = "cbSensorType";
-            this.cbSensorType.Size = new System.Drawing.Size(135, 21);
+            this.cbSensorType.Size = new System.Drawing.Size(150, 21);
             this.cbSensorType.TabIndex = 3;
             this.cbSensorType.SelectedIndexChanged += new System.EventHandler(this.cbSensorType_SelectedIndexChanged);
             // 
@@ -2156,9 +2156,9 @@ namespace Gas_Monitor
             // cbSensor
             // 
             this.cbSensor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSensor.Location = new System.Drawing.Point(135, 76);
+            this.cbSensor.Location = new System.Drawing.Point(125, 76);
             this.cbSensor.Name = "cbSensor";
-            this.cbSensor.Size = new System.Drawing.Size(135, 21);
+            this.cbSensor.Size = new System.Drawing.Size(150, 21);
             this.cbSensor.TabIndex = 5;
             this.cbSensor.SelectedIndexChanged += new System.EventHandler(this.cbSensor_SelectedIndexChanged);
             // 
@@ -2172,9 +2172,9 @@ namespace Gas_Monitor
             // cbGazTipi
             // 
             this.cbGazTipi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbGazTipi.Location = new System.Drawing.Point(135, 103);
+            this.cbGazTipi.Location = new System.Drawing.Point(125, 103);
             this.cbGazTipi.Name = "cbGazTipi";
-            this.cbGazTipi.Size = new System.Drawing.Size(135, 21);
+            this.cbGazTipi.Size = new System.Drawing.Size(150, 21);
             this.cbGazTipi.TabIndex = 7;
             this.cbGazTipi.SelectedValueChanged += new System.EventHandler(this.cbGazTipi_SelectedValueChanged);
             // 
@@ -2188,9 +2188,9 @@ namespace Gas_Monitor
             // cbPIDGazTipi
             // 
             this.cbPIDGazTipi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbPIDGazTipi.Location = new System.Drawing.Point(135, 130);
+            this.cbPIDGazTipi.Location = new System.Drawing.Point(125, 130);
             this.cbPIDGazTipi.Name = "cbPIDGazTipi";
-            this.cbPIDGazTipi.Size = new System.Drawing.Size(135, 21);
+            this.cbPIDGazTipi.Size = new System.Drawing.Size(150, 21);
             this.cbPIDGazTipi.TabIndex = 9;
             // 
             // label67
@@ -2203,9 +2203,9 @@ namespace Gas_Monitor
             // relative_sens
             // 
             this.relative_sens.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.relative_sens.Location = new System.Drawing.Point(135, 157);
+            this.relative_sens.Location = new System.Drawing.Point(125, 157);
             this.relative_sens.Name = "relative_sens";
-            this.relative_sens.Size = new System.Drawing.Size(135, 21);
+            this.relative_sens.Size = new System.Drawing.Size(150, 21);
             this.relative_sens.TabIndex = 11;
             // 
             // label68
@@ -2223,9 +2223,9 @@ namespace Gas_Monitor
             "LEL",
             "PPB"});
             this.cbBirim.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbBirim.Location = new System.Drawing.Point(135, 184);
+            this.cbBirim.Location = new System.Drawing.Point(125, 184);
             this.cbBirim.Name = "cbBirim";
-            this.cbBirim.Size = new System.Drawing.Size(135, 21);
+            this.cbBirim.Size = new System.Drawing.Size(150, 21);
             this.cbBirim.TabIndex = 13;
             // 
             // label69
@@ -2237,9 +2237,9 @@ namespace Gas_Monitor
             // 
             // max_measr_range
             // 
-            this.max_measr_range.Location = new System.Drawing.Point(135, 211);
+            this.max_measr_range.Location = new System.Drawing.Point(125, 211);
             this.max_measr_range.Name = "max_measr_range";
-            this.max_measr_range.Size = new System.Drawing.Size(135, 20);
+            this.max_measr_range.Size = new System.Drawing.Size(150, 20);
             this.max_measr_range.TabIndex = 15;
             // 
             // label70
@@ -2251,9 +2251,9 @@ namespace Gas_Monitor
             // 
             // max_measr_volume
             // 
-            this.max_measr_volume.Location = new System.Drawing.Point(135, 238);
+            this.max_measr_volume.Location = new System.Drawing.Point(125, 238);
             this.max_measr_volume.Name = "max_measr_volume";
-            this.max_measr_volume.Size = new System.Drawing.Size(135, 20);
+            this.max_measr_volume.Size = new System.Drawing.Size(150, 20);
             this.max_measr_volume.TabIndex = 17;
             // 
             // label71
@@ -2265,9 +2265,9 @@ namespace Gas_Monitor
             // 
             // serial_number
             // 
-            this.serial_number.Location = new System.Drawing.Point(135, 265);
+            this.serial_number.Location = new System.Drawing.Point(125, 265);
             this.serial_number.Name = "serial_number";
-            this.serial_number.Size = new System.Drawing.Size(135, 20);
+            this.serial_number.Size = new System.Drawing.Size(150, 20);
             this.serial_number.TabIndex = 19;
             // 
             // label72
@@ -2279,43 +2279,43 @@ namespace Gas_Monitor
             // 
             // man_id
             // 
-            this.man_id.Location = new System.Drawing.Point(135, 292);
+            this.man_id.Location = new System.Drawing.Point(125, 292);
             this.man_id.Name = "man_id";
-            this.man_id.Size = new System.Drawing.Size(135, 20);
+            this.man_id.Size = new System.Drawing.Size(150, 20);
             this.man_id.TabIndex = 21;
             // 
             // label73
             // 
             this.label73.AutoSize = true;
-            this.label73.Location = new System.Drawing.Point(282, 25);
+            this.label73.Location = new System.Drawing.Point(285, 25);
             this.label73.Name = "label73";
             this.label73.Text = "Kalibrasyon Gazı";
             // 
             // CALB_CONC_VAL
             // 
-            this.CALB_CONC_VAL.Location = new System.Drawing.Point(407, 22);
+            this.CALB_CONC_VAL.Location = new System.Drawing.Point(440, 22);
             this.CALB_CONC_VAL.Name = "CALB_CONC_VAL";
-            this.CALB_CONC_VAL.Size = new System.Drawing.Size(135, 20);
+            this.CALB_CONC_VAL.Size = new System.Drawing.Size(105, 20);
             this.CALB_CONC_VAL.TabIndex = 23;
             // 
             // label74
             // 
             this.label74.AutoSize = true;
-            this.label74.Location = new System.Drawing.Point(282, 52);
+            this.label74.Location = new System.Drawing.Point(285, 52);
             this.label74.Name = "label74";
             this.label74.Text = "Geçerlilik (Ay)";
             // 
             // CALB_DURATION
             // 
-            this.CALB_DURATION.Location = new System.Drawing.Point(407, 49);
+            this.CALB_DURATION.Location = new System.Drawing.Point(440, 49);
             this.CALB_DURATION.Name = "CALB_DURATION";
-            this.CALB_DURATION.Size = new System.Drawing.Size(135, 20);
+            this.CALB_DURATION.Size = new System.Drawing.Size(105, 20);
             this.CALB_DURATION.TabIndex = 25;
             // 
             // label75
             // 
             this.label75.AutoSize = true;
-            this.label75.Location = new System.Drawing.Point(282, 79);
+            this.label75.Location = new System.Drawing.Point(285, 79);
             this.label75.Name = "label75";
             this.label75.Text = "Test Periyodu (Ay)";
             // 
@@ -2347,15 +2347,15 @@ namespace Gas_Monitor
             "23",
             "24"});
             this.cbTestDateCycle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbTestDateCycle.Location = new System.Drawing.Point(407, 76);
+            this.cbTestDateCycle.Location = new System.Drawing.Point(440, 76);
             this.cbTestDateCycle.Name = "cbTestDateCycle";
-            this.cbTestDateCycle.Size = new System.Drawing.Size(135, 21);
+            this.cbTestDateCycle.Size = new System.Drawing.Size(105, 21);
             this.cbTestDateCycle.TabIndex = 27;
             // 
             // label76
             // 
             this.label76.AutoSize = true;
-            this.label76.Location = new System.Drawing.Point(282, 106);
+            this.label76.Location = new System.Drawing.Point(285, 106);
             this.label76.Name = "label76";
             this.label76.Text = "Yazma Koruması";
             // 
@@ -2365,186 +2365,186 @@ namespace Gas_Monitor
             "Evet",
             "Hayır"});
             this.cbWriteProtect.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbWriteProtect.Location = new System.Drawing.Point(407, 103);
+            this.cbWriteProtect.Location = new System.Drawing.Point(440, 103);
             this.cbWriteProtect.Name = "cbWriteProtect";
-            this.cbWriteProtect.Size = new System.Drawing.Size(135, 21);
+            this.cbWriteProtect.Size = new System.Drawing.Size(105, 21);
             this.cbWriteProtect.TabIndex = 29;
             // 
             // label77
             // 
             this.label77.AutoSize = true;
-            this.label77.Location = new System.Drawing.Point(282, 133);
+            this.label77.Location = new System.Drawing.Point(285, 133);
             this.label77.Name = "label77";
             this.label77.Text = "Sensör Üretim (yyyy/MM)";
             // 
             // txtSensorManDate
             // 
-            this.txtSensorManDate.Location = new System.Drawing.Point(407, 130);
+            this.txtSensorManDate.Location = new System.Drawing.Point(440, 130);
             this.txtSensorManDate.Name = "txtSensorManDate";
-            this.txtSensorManDate.Size = new System.Drawing.Size(135, 20);
+            this.txtSensorManDate.Size = new System.Drawing.Size(105, 20);
             this.txtSensorManDate.TabIndex = 31;
             // 
             // label78
             // 
             this.label78.AutoSize = true;
-            this.label78.Location = new System.Drawing.Point(282, 160);
+            this.label78.Location = new System.Drawing.Point(285, 160);
             this.label78.Name = "label78";
             this.label78.Text = "NTC Direnci";
             // 
             // txtIR_THERMISTOR_RES
             // 
-            this.txtIR_THERMISTOR_RES.Location = new System.Drawing.Point(407, 157);
+            this.txtIR_THERMISTOR_RES.Location = new System.Drawing.Point(440, 157);
             this.txtIR_THERMISTOR_RES.Name = "txtIR_THERMISTOR_RES";
-            this.txtIR_THERMISTOR_RES.Size = new System.Drawing.Size(135, 20);
+            this.txtIR_THERMISTOR_RES.Size = new System.Drawing.Size(105, 20);
             this.txtIR_THERMISTOR_RES.TabIndex = 33;
             // 
             // label79
             // 
             this.label79.AutoSize = true;
-            this.label79.Location = new System.Drawing.Point(282, 187);
+            this.label79.Location = new System.Drawing.Point(285, 187);
             this.label79.Name = "label79";
             this.label79.Text = "NTC Beta";
             // 
             // txtIR_THERMISTOR_BETA
             // 
-            this.txtIR_THERMISTOR_BETA.Location = new System.Drawing.Point(407, 184);
+            this.txtIR_THERMISTOR_BETA.Location = new System.Drawing.Point(440, 184);
             this.txtIR_THERMISTOR_BETA.Name = "txtIR_THERMISTOR_BETA";
-            this.txtIR_THERMISTOR_BETA.Size = new System.Drawing.Size(135, 20);
+            this.txtIR_THERMISTOR_BETA.Size = new System.Drawing.Size(105, 20);
             this.txtIR_THERMISTOR_BETA.TabIndex = 35;
             // 
             // label80
             // 
             this.label80.AutoSize = true;
-            this.label80.Location = new System.Drawing.Point(282, 214);
+            this.label80.Location = new System.Drawing.Point(285, 214);
             this.label80.Name = "label80";
             this.label80.Text = "IR Peak Gecikme";
             // 
             // ir_peak_rd_delay
             // 
-            this.ir_peak_rd_delay.Location = new System.Drawing.Point(407, 211);
+            this.ir_peak_rd_delay.Location = new System.Drawing.Point(440, 211);
             this.ir_peak_rd_delay.ReadOnly = true;
             this.ir_peak_rd_delay.Name = "ir_peak_rd_delay";
-            this.ir_peak_rd_delay.Size = new System.Drawing.Size(135, 20);
+            this.ir_peak_rd_delay.Size = new System.Drawing.Size(105, 20);
             this.ir_peak_rd_delay.TabIndex = 37;
             // 
             // label81
             // 
             this.label81.AutoSize = true;
-            this.label81.Location = new System.Drawing.Point(282, 241);
+            this.label81.Location = new System.Drawing.Point(285, 241);
             this.label81.Name = "label81";
             this.label81.Text = "IR Deep Gecikme";
             // 
             // ir_deep_rd_delay
             // 
-            this.ir_deep_rd_delay.Location = new System.Drawing.Point(407, 238);
+            this.ir_deep_rd_delay.Location = new System.Drawing.Point(440, 238);
             this.ir_deep_rd_delay.ReadOnly = true;
             this.ir_deep_rd_delay.Name = "ir_deep_rd_delay";
-            this.ir_deep_rd_delay.Size = new System.Drawing.Size(135, 20);
+            this.ir_deep_rd_delay.Size = new System.Drawing.Size(105, 20);
             this.ir_deep_rd_delay.TabIndex = 39;
             // 
             // label82
             // 
             this.label82.AutoSize = true;
-            this.label82.Location = new System.Drawing.Point(282, 268);
+            this.label82.Location = new System.Drawing.Point(285, 268);
             this.label82.Name = "label82";
             this.label82.Text = "IR Lamba Periyodu";
             // 
             // ir_lamp_period
             // 
-            this.ir_lamp_period.Location = new System.Drawing.Point(407, 265);
+            this.ir_lamp_period.Location = new System.Drawing.Point(440, 265);
             this.ir_lamp_period.ReadOnly = true;
             this.ir_lamp_period.Name = "ir_lamp_period";
-            this.ir_lamp_period.Size = new System.Drawing.Size(135, 20);
+            this.ir_lamp_period.Size = new System.Drawing.Size(105, 20);
             this.ir_lamp_period.TabIndex = 41;
             // 
             // label83
             // 
             this.label83.AutoSize = true;
-            this.label83.Location = new System.Drawing.Point(554, 25);
+            this.label83.Location = new System.Drawing.Point(555, 25);
             this.label83.Name = "label83";
             this.label83.Text = "IR A";
             // 
             // txtIrA
             // 
-            this.txtIrA.Location = new System.Drawing.Point(679, 22);
+            this.txtIrA.Location = new System.Drawing.Point(635, 22);
             this.txtIrA.ReadOnly = true;
             this.txtIrA.Name = "txtIrA";
-            this.txtIrA.Size = new System.Drawing.Size(135, 20);
+            this.txtIrA.Size = new System.Drawing.Size(140, 20);
             this.txtIrA.TabIndex = 43;
             // 
             // label84
             // 
             this.label84.AutoSize = true;
-            this.label84.Location = new System.Drawing.Point(554, 52);
+            this.label84.Location = new System.Drawing.Point(555, 52);
             this.label84.Name = "label84";
             this.label84.Text = "IR N";
             // 
             // txtIrN
             // 
-            this.txtIrN.Location = new System.Drawing.Point(679, 49);
+            this.txtIrN.Location = new System.Drawing.Point(635, 49);
             this.txtIrN.ReadOnly = true;
             this.txtIrN.Name = "txtIrN";
-            this.txtIrN.Size = new System.Drawing.Size(135, 20);
+            this.txtIrN.Size = new System.Drawing.Size(140, 20);
             this.txtIrN.TabIndex = 45;
             // 
             // label85
             // 
             this.label85.AutoSize = true;
-            this.label85.Location = new System.Drawing.Point(554, 79);
+            this.label85.Location = new System.Drawing.Point(555, 79);
             this.label85.Name = "label85";
             this.label85.Text = "IR Alfa +";
             // 
             // txtIrAlfa
             // 
-            this.txtIrAlfa.Location = new System.Drawing.Point(679, 76);
+            this.txtIrAlfa.Location = new System.Drawing.Point(635, 76);
             this.txtIrAlfa.ReadOnly = true;
             this.txtIrAlfa.Name = "txtIrAlfa";
-            this.txtIrAlfa.Size = new System.Drawing.Size(135, 20);
+            this.txtIrAlfa.Size = new System.Drawing.Size(140, 20);
             this.txtIrAlfa.TabIndex = 47;
             // 
             // label86
             // 
             this.label86.AutoSize = true;
-            this.label86.Location = new System.Drawing.Point(554, 106);
+            this.label86.Location = new System.Drawing.Point(555, 106);
             this.label86.Name = "label86";
             this.label86.Text = "IR Alfa -";
             // 
             // txtIrAlfaN
             // 
-            this.txtIrAlfaN.Location = new System.Drawing.Point(679, 103);
+            this.txtIrAlfaN.Location = new System.Drawing.Point(635, 103);
             this.txtIrAlfaN.ReadOnly = true;
             this.txtIrAlfaN.Name = "txtIrAlfaN";
-            this.txtIrAlfaN.Size = new System.Drawing.Size(135, 20);
+            this.txtIrAlfaN.Size = new System.Drawing.Size(140, 20);
             this.txtIrAlfaN.TabIndex = 49;
             // 
             // label87
             // 
             this.label87.AutoSize = true;
-            this.label87.Location = new System.Drawing.Point(554, 133);
+            this.label87.Location = new System.Drawing.Point(555, 133);
             this.label87.Name = "label87";
             this.label87.Text = "IR Beta +";
             // 
             // txtIrBeta
             // 
-            this.txtIrBeta.Location = new System.Drawing.Point(679, 130);
+            this.txtIrBeta.Location = new System.Drawing.Point(635, 130);
             this.txtIrBeta.ReadOnly = true;
             this.txtIrBeta.Name = "txtIrBeta";
-            this.txtIrBeta.Size = new System.Drawing.Size(135, 20);
+            this.txtIrBeta.Size = new System.Drawing.Size(140, 20);
             this.txtIrBeta.TabIndex = 51;
             // 
             // label88
             // 
             this.label88.AutoSize = true;
-            this.label88.Location = new System.Drawing.Point(554, 160);
+            this.label88.Location = new System.Drawing.Point(555, 160);
             this.label88.Name = "label88";
             this.label88.Text = "IR Beta -";
             // 
             // txtIrBetaN
             // 
-            this.txtIrBetaN.Location = new System.Drawing.Point(679, 157);
+            this.txtIrBetaN.Location = new System.Drawing.Point(635, 157);
             this.txtIrBetaN.ReadOnly = true;
             this.txtIrBetaN.Name = "txtIrBetaN";
-            this.txtIrBetaN.Size = new System.Drawing.Size(135, 20);
+            this.txtIrBetaN.Size = new System.Drawing.Size(140, 20);
             this.txtIrBetaN.TabIndex = 53;
             // 
             // label89
@@ -2580,7 +2580,7 @@ namespace Gas_Monitor
             this.label93.AutoSize = true;
             this.label93.Location = new System.Drawing.Point(665, 335);
             this.label93.Name = "label93";
-            this.label93.Text = "Kapanma Gecikmesi";
+            this.label93.Text = "Gecikme (sn)";
             // 
             // label94
             // 
@@ -3027,7 +3027,7 @@ namespace Gas_Monitor
             this.gbCihaz.Controls.Add(this.btn_Gonder_Device);
             this.gbCihaz.Location = new System.Drawing.Point(840, 5);
             this.gbCihaz.Name = "gbCihaz";
-            this.gbCihaz.Size = new System.Drawing.Size(415, 520);
+            this.gbCihaz.Size = new System.Drawing.Size(415, 560);
             this.gbCihaz.TabIndex = 1;
             this.gbCihaz.Text = "Cihaz Ayarları";
             // 
@@ -3456,7 +3456,7 @@ namespace Gas_Monitor
             // 
             // btn_Gonder_Device
             // 
-            this.btn_Gonder_Device.Location = new System.Drawing.Point(10, 496);
+            this.btn_Gonder_Device.Location = new System.Drawing.Point(10, 492);
             this.btn_Gonder_Device.Name = "btn_Gonder_Device";
             this.btn_Gonder_Device.Size = new System.Drawing.Size(220, 30);
             this.btn_Gonder_Device.TabIndex = 36;

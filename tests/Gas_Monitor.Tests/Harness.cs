@@ -20,6 +20,7 @@ namespace Gas_Monitor.Tests
     {
         static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
 
+
         static Ui()
         {
             // Settings are saved under a folder of the test run, not the user's own.
@@ -140,6 +141,17 @@ namespace Gas_Monitor.Tests
 
         public string Db { get { return Path.Combine(Dir, "Resources", "db.mdb"); } }
 
+        /// <summary>Runs SQL on this run's copy of the database and returns the first value.</summary>
+        public object Sql(string sql)
+        {
+            using (Mono.Data.Sqlite.SqliteConnection con = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Db))
+            using (Mono.Data.Sqlite.SqliteCommand command = new Mono.Data.Sqlite.SqliteCommand(sql, con))
+            {
+                con.Open();
+                return command.ExecuteScalar();
+            }
+        }
+
         public static void Wait(Func<bool> condition, string what, int seconds = 20)
         {
             Stopwatch watch = Stopwatch.StartNew();
@@ -187,9 +199,15 @@ namespace Gas_Monitor.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Puts the file a user picks into the named file dialog of the window, which opens on it.</summary>
+        public void ChooseFile(string dialog, string file)
+        {
+            ((FileDialog)typeof(Form1).GetField(dialog, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form)).FileName = file;
+        }
+
         public ToolStripMenuItem MenuItem(string name)
         {
-            return (ToolStripMenuItem)Form.MainMenuStrip.Items.Find(name, true).Single();
+            return Form.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(top => new[] { top }.Concat(top.DropDownItems.OfType<ToolStripMenuItem>())).Single(item => item.Name == name);
         }
 
         public void Menu(string name)
@@ -229,20 +247,24 @@ namespace Gas_Monitor.Tests
                 return Messages.LastOrDefault();
         }
 
+        // One window a tick, a message box before the dialog it may sit on. The button is pressed
+        // after the tick returns, so that a window it opens is answered by a later tick.
         void AnswerModals()
         {
-            foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-            {
-                string type = open.GetType().FullName;
-                if (type.EndsWith("MessageBoxForm"))
-                    lock (Messages)
-                        Messages.Add((string)open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(open));
-                else if (!type.EndsWith("DialogForm"))
-                    continue;
-                Button ok = open.Controls.OfType<Button>().First(b => b.Text == "OK" || b.Text == "Save");
-                ok.PerformClick();
-            }
+            List<Form> open = Application.OpenForms.Cast<Form>().ToList();
+            Form box = open.FirstOrDefault(f => f.GetType().FullName.EndsWith("MessageBoxForm"));
+            Form dialog = box ?? open.FirstOrDefault(f => f.GetType().FullName.EndsWith("DialogForm"));
+            if (dialog == null || answering)
+                return;
+            if (box != null)
+                lock (Messages)
+                    Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+            Button ok = dialog.Controls.OfType<Button>().First(b => b.Text == "OK" || b.Text == "Save");
+            answering = true;
+            dialog.BeginInvoke((Action)(() => { answering = false; ok.PerformClick(); }));
         }
+
+        bool answering;
 
         public void Dispose()
         {

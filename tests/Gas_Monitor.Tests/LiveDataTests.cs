@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+using Gas_Monitor.Properties;
 using Xunit;
 
 namespace Gas_Monitor.Tests
@@ -29,8 +31,74 @@ namespace Gas_Monitor.Tests
                     Assert.StartsWith("Depo 1", app.Text("txtLocStrng"));
                     Assert.Equal("15.03.2021", app.Text("txtFWDate"));
                     Assert.Equal("24", app.Text("txtInVolValue"));
+                    Assert.Equal("0,5", app.Text("txtIrCOA"));
                     string gas = app.Get<SevenSegment.SevenSegmentArray>("txtGasConstValue").Value;
                     Assert.Contains(gas, new[] { "12", "12.5", "13", "13.5", "14" });
+                    string adc = app.Text("txtReadAdcValue");
+                    app.NextPolls(1);
+                    Assert.NotEqual(adc, app.Text("txtReadAdcValue"));
+                }
+            });
+        }
+
+        [Fact]
+        public void ConnectWithoutAUsablePortWarnsAndOpensNothing()
+        {
+            Ui.Run(() =>
+            {
+                using (Session app = new Session())
+                {
+                    Settings.Default.CommPort = "";
+                    app.Click("btnStart");
+                    Assert.Equal("Setup menüsünden seri port ayarlarını yapınız.", app.LastMessage());
+                    Settings.Default.CommPort = app.Dir + "/nosuchport";
+                    app.Click("btnStart");
+                    Assert.StartsWith("Modbus Exception Response:\r\nError opening " + app.Dir + "/nosuchport", app.LastMessage());
+                    Assert.True(app.Get<Button>("btnStart").Enabled);
+                    Assert.False(app.Device.Saw("FC3"));
+                }
+            });
+        }
+
+        [Fact]
+        public void TimeoutIsShownAndReadingsResumeWhenTheDeviceAnswersAgain()
+        {
+            Ui.Run(() =>
+            {
+                using (Session app = new Session())
+                {
+                    app.Connect();
+                    app.Device.Stop();
+                    Session.Wait(() => app.Status == "The operation has timed out.", "the timeout");
+                    app.Type("txtGasType", "");
+                    app.Device.Start();
+                    Session.Wait(() => app.Text("txtGasType") == "METHANE" && app.Status == "Connected", "readings again");
+                }
+            });
+        }
+
+        [Fact]
+        public void DisconnectStopsPollingAndClearsTheGraphChoice()
+        {
+            Ui.Run(() =>
+            {
+                using (Session app = new Session())
+                {
+                    app.Connect();
+                    app.Menu("dataGraphToolStripMenuItem");
+                    app.Get<CheckedListBox>("cbListGraph").SetItemChecked(0, true);
+                    app.Get<CheckedListBox>("cbListGraph").SetItemChecked(3, true);
+                    app.Click("btnGraphStart");
+                    app.Click("btnStop");
+                    Assert.Equal("Not connected", app.Status);
+                    Assert.Empty(app.Get<CheckedListBox>("cbListGraph").CheckedIndices);
+                    Assert.True(app.Get<Panel>("pnlLiveData").Visible);
+                    Session.Pump(700);
+                    int reads = app.Device.Lines("FC3").Length;
+                    Session.Pump(1500);
+                    Assert.Equal(reads, app.Device.Lines("FC3").Length);
+                    app.Get<NumericUpDown>("numericUpDown1").Value = 7;
+                    Assert.Equal("7", Settings.Default.SlaveID);
                 }
             });
         }
