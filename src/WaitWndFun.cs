@@ -29,6 +29,7 @@ namespace Gas_Monitor
             waitForm.StartPosition = FormStartPosition.CenterScreen;
             waitForm.Text = "Gas Monitor";
             waitForm.Show(owner);
+            Application.DoEvents();
             waitForm.Refresh();
         }
 

@@ -28,8 +28,9 @@ namespace SevenSegment
         {
             base.OnPaint(e);
             int cells = System.Math.Max(1, value.Replace(".", "").Replace(",", "").Length);
-            float w = (float)Width / cells, h = Height, t = System.Math.Max(2f, w / 8);
-            float x = 0;
+            // Digits keep a display's proportions and stand to the right, as on a meter.
+            float w = System.Math.Min((float)Width / cells, Height * 0.6f), h = Height, t = System.Math.Max(2f, w / 7);
+            float x = Width - cells * w;
             using (Brush on = new SolidBrush(ForeColor))
             {
                 foreach (char c in value)

@@ -8,7 +8,7 @@ dpkg -s $packages >/dev/null 2>&1 || { apt-get update && DEBIAN_FRONTEND=noninte
 dotnet build tests/Gas_Monitor.Tests
 if [ -z "$DISPLAY" ]; then
   Xvfb :98 -screen 0 1280x720x24 &
-  trap "kill $!" EXIT
+  trap "kill $! 2>/dev/null || true" EXIT
   export DISPLAY=:98
 fi
 LANG=tr_TR.UTF-8 MONO_IOMAP=all LD_PRELOAD="$PWD/bin/Debug/net48/ptyshim.so" timeout 1800 dotnet test tests/Gas_Monitor.Tests --no-build
