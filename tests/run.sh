@@ -3,7 +3,7 @@
 # on the display set in DISPLAY or on an Xvfb display of its own.
 set -e
 cd "$(dirname "$0")/.."
-packages="mono-devel libmono-system-windows-forms4.0-cil libmono-sqlite4.0-cil xvfb socat sqlite3 gcc poppler-utils libreoffice-calc-nogui"
+packages="mono-devel libmono-system-windows-forms4.0-cil libmono-sqlite4.0-cil xvfb socat sqlite3 gcc poppler-utils libreoffice-calc-nogui fonts-dejavu-core"
 dpkg -s $packages >/dev/null 2>&1 || { apt-get update && DEBIAN_FRONTEND=noninteractive apt-get install -y $packages; }
 dotnet build tests/Gas_Monitor.Tests
 if [ -z "$DISPLAY" ]; then
