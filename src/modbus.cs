@@ -105,29 +105,13 @@ namespace Gas_Monitor
         }
 
         /// <summary>
-        /// Sends the request with its CRC and reads a response of the given length, or the five
-        /// bytes of an exception response.
+        /// One exchange: sends the request with its CRC and reads a response of the given length,
+        /// or the five bytes of an exception response. The response is given back only when the
+        /// exchange succeeded; the return value is that of the Send methods.
         /// </summary>
-        private byte[] Exchange(byte[] request, int responseLength)
+        private bool Exchange(byte[] request, int responseLength, ref string status, out byte[] response)
         {
-            PutCRC(request);
-            sp.DiscardInBuffer();
-            sp.Write(request, 0, request.Length);
-            byte[] response = new byte[responseLength];
-            ReadFully(response, 0, 2);
-            if ((response[1] & 0x80) != 0)
-            {
-                response = new byte[] { response[0], response[1], 0, 0, 0 };
-                ReadFully(response, 2, 3);
-            }
-            else
-                ReadFully(response, 2, responseLength - 2);
-            return response;
-        }
-
-        /// <summary>Function 3: reads count holding registers from start.</summary>
-        public bool SendFc3(byte address, ushort start, ushort registers, ref ushort[] values, ref string status)
-        {
+            response = null;
             lock (exchange)
             {
                 if (!sp.IsOpen)
@@ -137,20 +121,29 @@ namespace Gas_Monitor
                 }
                 try
                 {
-                    byte[] request = { address, 3, (byte)(start >> 8), (byte)start, (byte)(registers >> 8), (byte)registers, 0, 0 };
-                    byte[] response = Exchange(request, 5 + 2 * registers);
-                    if (!CheckCRC(response))
+                    PutCRC(request);
+                    sp.DiscardInBuffer();
+                    sp.Write(request, 0, request.Length);
+                    byte[] reply = new byte[responseLength];
+                    ReadFully(reply, 0, 2);
+                    if ((reply[1] & 0x80) != 0)
+                    {
+                        reply = new byte[] { reply[0], reply[1], 0, 0, 0 };
+                        ReadFully(reply, 2, 3);
+                    }
+                    else
+                        ReadFully(reply, 2, responseLength - 2);
+                    if (!CheckCRC(reply))
                     {
                         status = "CRC error";
                         return false;
                     }
-                    if ((response[1] & 0x80) != 0)
+                    if ((reply[1] & 0x80) != 0)
                     {
-                        status = "Modbus exception " + response[2];
+                        status = "Modbus exception " + reply[2];
                         return true;
                     }
-                    for (int i = 0; i < registers && i < values.Length; i++)
-                        values[i] = (ushort)((response[3 + 2 * i] << 8) | response[4 + 2 * i]);
+                    response = reply;
                     status = "Read successful";
                     return true;
                 }
@@ -160,6 +153,17 @@ namespace Gas_Monitor
                     return true;
                 }
             }
+        }
+
+        /// <summary>Function 3: reads count holding registers from start.</summary>
+        public bool SendFc3(byte address, ushort start, ushort registers, ref ushort[] values, ref string status)
+        {
+            byte[] request = { address, 3, (byte)(start >> 8), (byte)start, (byte)(registers >> 8), (byte)registers, 0, 0 };
+            byte[] response;
+            bool over = Exchange(request, 5 + 2 * registers, ref status, out response);
+            for (int i = 0; response != null && i < registers && i < values.Length; i++)
+                values[i] = (ushort)((response[3 + 2 * i] << 8) | response[4 + 2 * i]);
+            return over;
         }
 
         /// <summary>Reads holding registers, the same request as SendFc3.</summary>
@@ -174,50 +178,24 @@ namespace Gas_Monitor
         /// </summary>
         public bool SendFc16(byte address, ushort start, ushort registers, ushort[] values, ref short[] response, ref string status)
         {
-            lock (exchange)
+            byte[] request = new byte[9 + 2 * registers];
+            request[0] = address;
+            request[1] = 16;
+            request[2] = (byte)(start >> 8);
+            request[3] = (byte)start;
+            request[4] = (byte)(registers >> 8);
+            request[5] = (byte)registers;
+            request[6] = (byte)(registers * 2);
+            for (int i = 0; i < registers; i++)
             {
-                if (!sp.IsOpen)
-                {
-                    status = "Serial port not open";
-                    return true;
-                }
-                try
-                {
-                    byte[] request = new byte[9 + 2 * registers];
-                    request[0] = address;
-                    request[1] = 16;
-                    request[2] = (byte)(start >> 8);
-                    request[3] = (byte)start;
-                    request[4] = (byte)(registers >> 8);
-                    request[5] = (byte)registers;
-                    request[6] = (byte)(registers * 2);
-                    for (int i = 0; i < registers; i++)
-                    {
-                        request[7 + 2 * i] = (byte)(values[i] >> 8);
-                        request[8 + 2 * i] = (byte)values[i];
-                    }
-                    byte[] reply = Exchange(request, 8);
-                    if (!CheckCRC(reply))
-                    {
-                        status = "CRC error";
-                        return false;
-                    }
-                    if ((reply[1] & 0x80) != 0)
-                    {
-                        status = "Modbus exception " + reply[2];
-                        return true;
-                    }
-                    for (int i = 0; i < 6 && i < response.Length; i++)
-                        response[i] = reply[i];
-                    status = "Read successful";
-                    return true;
-                }
-                catch (Exception err)
-                {
-                    status = err.Message;
-                    return true;
-                }
+                request[7 + 2 * i] = (byte)(values[i] >> 8);
+                request[8 + 2 * i] = (byte)values[i];
             }
+            byte[] reply;
+            bool over = Exchange(request, 8, ref status, out reply);
+            for (int i = 0; reply != null && i < 6 && i < response.Length; i++)
+                response[i] = reply[i];
+            return over;
         }
 
         /// <summary>Writes registers, the same request as SendFc16.</summary>

@@ -53,9 +53,9 @@ namespace Microsoft.Office.Interop.Excel
 
         internal Sheets(XLWorkbook book) { this.book = book; }
 
-        public object this[object index]
+        public object this[string name]
         {
-            get { return new Worksheet(index is string ? book.Worksheet((string)index) : book.Worksheet(Convert.ToInt32(index))); }
+            get { return new Worksheet(book.Worksheet(name)); }
         }
     }
 

@@ -22,7 +22,7 @@ namespace Gas_Monitor.Tests
                 {
                     OpenCalibration(app);
                     app.Click("setZero");
-                    Assert.True(app.Device.Saw(": set zero"));
+                    app.Device.Expect(": set zero");
                     Session.Wait(() => app.Device.Saw("state 6/1"), "the calibration state");
                     Session.Wait(() => !app.MenuItem("sertifikaToolStripMenuItem").Enabled, "the menus locked");
                     Session.Wait(() => app.Device.Saw("calibration done"), "the end of calibration");
@@ -48,7 +48,7 @@ namespace Gas_Monitor.Tests
                     app.Type("txtCustomer", "Acme Kimya");
                     app.Type("txtTupNo", "T-42");
                     app.Click("setSpan1");
-                    Assert.True(app.Device.Saw(": span"));
+                    app.Device.Expect(": span");
                     Assert.Equal(1, System.Convert.ToInt32(app.Sql("SELECT CalbUsedCount FROM tblCalb")));
                     Session.Wait(() => app.Device.Saw("state 6/3"), "set span");
                     Session.Wait(() => app.Device.Saw("calibration done"), "the end of calibration");
@@ -94,7 +94,7 @@ namespace Gas_Monitor.Tests
                     Assert.False(app.Device.Saw("FC16"));
                     app.Type("txtSpan2", "120");
                     app.Click("setSpan2");
-                    Assert.True(app.Device.Saw(": span 2 = 120"));
+                    app.Device.Expect(": span 2 = 120");
                 }
             });
         }

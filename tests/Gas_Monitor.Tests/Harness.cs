@@ -90,6 +90,12 @@ namespace Gas_Monitor.Tests
             return Lines(text).Length > 0;
         }
 
+        /// <summary>Waits for a line with the text; the stand-in's output comes in on its own thread.</summary>
+        public void Expect(string text)
+        {
+            Session.Wait(() => Saw(text), "the device to print '" + text + "'");
+        }
+
         public void Dispose()
         {
             if (!standIn.HasExited)

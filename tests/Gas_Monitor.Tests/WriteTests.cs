@@ -39,6 +39,7 @@ namespace Gas_Monitor.Tests
                     app.Type("serial_number", "S9900001");
                     app.Get<RadioButton>("cbA1Relay").Checked = true;
                     app.Click("btn_gonder");
+                    app.Device.Expect("configuration, model 81, sensor 0x4576, gas 2, unit 4, range 100, alarms 25/40/60, scale 1, serial 'S9900001'");
                     Assert.Single(app.Device.Lines("configuration, model 81, sensor 0x4576, gas 2, unit 4, range 100, alarms 25/40/60, scale 1, serial 'S9900001'"));
                     Assert.Equal("25", app.Text("alarm1_level"));
                     Assert.Equal("S9900001", app.Text("serial_number"));
@@ -68,6 +69,7 @@ namespace Gas_Monitor.Tests
                     app.Get<RadioButton>("rbLanguageEng").Checked = true;
                     app.Get<NumericUpDown>("nAnalogOutLevel2Inhibit").Value = 2.5m;
                     app.Click("btn_Gonder_Device");
+                    app.Device.Expect("device settings, slave 1, base serial 'B7700001', sensor serial 'S2100042', location 'Kazan Dairesi', language 0, baud 9600");
                     Assert.Single(app.Device.Lines("device settings, slave 1, base serial 'B7700001', sensor serial 'S2100042', location 'Kazan Dairesi', language 0, baud 9600"));
                     Assert.Equal("Yazma başarılı.", app.Status);
                     Assert.StartsWith("Kazan Dairesi", app.Text("txtLoc"));
