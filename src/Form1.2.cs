@@ -28,18 +28,17 @@ namespace Gas_Monitor
                 DateTime result = new DateTime();
                 // FWDate falls back to a fixed date when it cannot be parsed, so the firmware-date
                 // gate further down always has a value to compare.
-                if (!DateTime.TryParse(FWDate, out result))
+                if (!DateTime.TryParseExact(FWDate, "dd.MM.yyyy", null, DateTimeStyles.None, out result))
                 {
-                    result = DateTime.Parse("23.07.2018");
+                    result = DateTime.ParseExact("23.07.2018", "dd.MM.yyyy", null, DateTimeStyles.None);
                 }
 
                 // Firmware dated on or after this date reports the alarm hysteresis, instrument
                 // manufacturing date and sensor manufacturing date fields, which are only read in
                 // that case.
-                DateTime yapDate = DateTime.Parse("27.10.2020");
-                // DateTime.Parse here and above uses the current culture, so these literals parse
-                // as day.month.year only under a culture with that order.
-                DateTime tarih = DateTime.Parse("12.10.2018");
+                DateTime yapDate = DateTime.ParseExact("27.10.2020", "dd.MM.yyyy", null, DateTimeStyles.None);
+                // These dates, like FWDate, are day.month.year whatever the culture's own order.
+                DateTime tarih = DateTime.ParseExact("12.10.2018", "dd.MM.yyyy", null, DateTimeStyles.None);
 
                 Dedektor det = new Dedektor();
                 // The cast replaces the instance created above; a non-Dedektor argument throws
@@ -123,11 +122,14 @@ namespace Gas_Monitor
                         if (det.GasType != "0")
                         {
                             // The gas code is concatenated into the DataTable filter; a code
-                            // containing a quote would break the expression. An unknown code gives
-                            // an empty array and rowsG[0] throws.
+                            // containing a quote would break the expression. An unknown code
+                            // leaves the gas fields unchanged.
                             DataRow[] rowsG = dtGas.Select("code = '" + det.GasType + "'");
-                            txtGasType.Text = rowsG[0]["name"].ToString();
-                            txtSGaz.Text = rowsG[0]["name"].ToString().Trim() + " / " + rowsG[0]["isim"].ToString();
+                            if (rowsG.Length > 0)
+                            {
+                                txtGasType.Text = rowsG[0]["name"].ToString();
+                                txtSGaz.Text = rowsG[0]["name"].ToString().Trim() + " / " + rowsG[0]["isim"].ToString();
+                            }
                         }
 
                         if (det.SensorType == "PID" && det.PID_register1 != "0")
@@ -167,8 +169,8 @@ namespace Gas_Monitor
                         if (det.RelativeSens != "0")
                         {
                             DataRow[] rowsR = dtGas.Select("code = '" + det.RelativeSens + "'");
-                            // Unlike the gas lookup above, an unknown relative-sensitivity code is
-                            // tolerated and the previous text is left unchanged.
+                            // As with the gas lookup above, an unknown relative-sensitivity code
+                            // leaves the previous text unchanged.
                             if (rowsR.Length > 0)
                             {
                                 txtRelativeSens.Text = rowsR[0]["name"].ToString().Trim() + " / " + rowsR[0]["isim"].ToString();
@@ -334,7 +336,7 @@ namespace Gas_Monitor
                                 // '==' on object compares references, not values; the match relies
                                 // on both operands being the same boxed instance from the shared
                                 // rows.
-                                if (((DataRow)item)[1] == selectedRow[0][1])
+                                if (selectedRow.Length > 0 && ((DataRow)item)[1] == selectedRow[0][1])
                                 {
                                     isInGazTipi = true;
                                 }
@@ -365,7 +367,7 @@ namespace Gas_Monitor
 
                                 // The duplicate check compares the Turkish name even when English
                                 // names are being added.
-                                if (!(selectedRow[0]["isim"].ToString().Trim() == "İZO BÜTİLEN"))
+                                if (selectedRow.Length > 0 && !(selectedRow[0]["isim"].ToString().Trim() == "İZO BÜTİLEN"))
                                 {
                                     if (dilSecimi == "en")
                                     {
@@ -396,7 +398,7 @@ namespace Gas_Monitor
                                     relative_sens.Items.Add("PROPAN");
                                 }
 
-                                if (!(selectedRow[0]["isim"].ToString().Trim() == "METAN" ||
+                                if (selectedRow.Length > 0 && !(selectedRow[0]["isim"].ToString().Trim() == "METAN" ||
                                     selectedRow[0]["isim"].ToString().Trim() == "PENTAN" ||
                                     selectedRow[0]["isim"].ToString().Trim() == "PROPAN"))
                                 {
@@ -431,13 +433,13 @@ namespace Gas_Monitor
                                 if (dilSecimi == "en")
                                 {
                                     // SelectedItem only takes effect when the text equals an item
-                                    // already in the list; names are not trimmed here while the
-                                    // added items were.
-                                    relative_sens.SelectedItem = rowsR[0]["name"].ToString();
+                                    // already in the list; names are trimmed as the added items
+                                    // were.
+                                    relative_sens.SelectedItem = rowsR[0]["name"].ToString().Trim();
                                 }
                                 else
                                 {
-                                    relative_sens.SelectedItem = rowsR[0]["isim"].ToString();
+                                    relative_sens.SelectedItem = rowsR[0]["isim"].ToString().Trim();
                                 }
                             }
                         }

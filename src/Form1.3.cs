@@ -64,12 +64,13 @@ namespace Gas_Monitor
             }
             else
             {
-                // An empty RegisterQTY setting reduces the read to 8 registers.
+                // An empty RegisterQTY setting reduces the read to 8 registers. The array still
+                // holds all 108 that are decoded below; those not read stay 0.
                 size = 8;
             }
                 
             
-            ushort[] outregs = new ushort[size];
+            ushort[] outregs = new ushort[108];
 
             try
             {
@@ -839,7 +840,8 @@ namespace Gas_Monitor
             String statusMsg = "";
             start = Convert.ToUInt16("0");
 
-            // 96 registers cover the highest index read here, which is 51.
+            // 96 registers cover the highest index read here, which is 51. An 8-register read
+            // leaves the rest of the array 0.
             if (Properties.Settings.Default.RegisterQTY != "")
             {
                 size = Convert.ToUInt16("96");
@@ -849,7 +851,7 @@ namespace Gas_Monitor
                 size = 8;
             }
                 
-            ushort[] outregs = new ushort[size];
+            ushort[] outregs = new ushort[96];
           
             try
             {

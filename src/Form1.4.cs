@@ -252,22 +252,22 @@ namespace Gas_Monitor
             uint temp_beta_noise = 0;
 
             // The IR coefficients are scaled by 1,000,000 into 32-bit integers. For example, 0.5
-            // becomes 500000. The round trip through float text only parses when the product
-            // prints as a whole number in range.
-            temp = uint.Parse((float.Parse(txtIrA.Text) * 1000000).ToString());
-            temp_noise = uint.Parse((float.Parse(txtIrN.Text) * 1000000).ToString());
-            temp_alpha = uint.Parse((float.Parse(txtIrAlfa.Text) * 1000000).ToString());
-            temp_alpha_noise = uint.Parse((float.Parse(txtIrAlfaN.Text) * 1000000).ToString());
+            // becomes 500000. The product is rounded to a whole number before it is parsed, so
+            // only a negative value or one past the 32-bit range fails.
+            temp = uint.Parse(Math.Round(float.Parse(txtIrA.Text) * 1000000).ToString());
+            temp_noise = uint.Parse(Math.Round(float.Parse(txtIrN.Text) * 1000000).ToString());
+            temp_alpha = uint.Parse(Math.Round(float.Parse(txtIrAlfa.Text) * 1000000).ToString());
+            temp_alpha_noise = uint.Parse(Math.Round(float.Parse(txtIrAlfaN.Text) * 1000000).ToString());
             try
             {
-                // Both branches use the same cast, so a negative beta is sent as its unchecked
-                // 32-bit pattern.
+                // A negative beta goes through a signed integer, so it is sent as its 32-bit
+                // two's-complement pattern.
                 if (float.Parse(txtIrBeta.Text) < 0)
-                    temp_beta = (UInt32)(float.Parse(txtIrBeta.Text) * 1000000);
+                    temp_beta = (UInt32)(Int32)(float.Parse(txtIrBeta.Text) * 1000000);
                 else
                     temp_beta = (UInt32)(float.Parse(txtIrBeta.Text) * 1000000);
                 if (float.Parse(txtIrBetaN.Text) < 0)
-                    temp_beta_noise = (UInt32)(float.Parse(txtIrBetaN.Text) * 1000000);
+                    temp_beta_noise = (UInt32)(Int32)(float.Parse(txtIrBetaN.Text) * 1000000);
                 else
                     temp_beta_noise = (UInt32)(float.Parse(txtIrBetaN.Text) * 1000000);
             }

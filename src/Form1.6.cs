@@ -54,8 +54,8 @@ namespace Gas_Monitor
                     DataRow dlog = dtLog.NewRow();
                     // Dots are removed before parsing, e.g. "1.234" becomes 1234.
                     dlog["Id"] = int.Parse(logs[0].Replace(".", ""));
-                    // Parsed with the current culture's date format.
-                    dlog["EventDate"] = DateTime.Parse(logs[1]);
+                    // Parsed in the day.month.year form that PollFunctionEventLog builds.
+                    dlog["EventDate"] = DateTime.ParseExact(logs[1], "dd.MM.yyyy HH:mm", null);
                     DataRow[] rAlarm = dtLogPram.Select("Code =  '" + logs[2] + "'");
                     DataRow[] rFaultStatus = dtLogPram.Select("Code =  '" + logs[2] + "'");
                     // Field 2 and field 3 are both looked up in the Code column: field 3 gives the
@@ -239,13 +239,14 @@ namespace Gas_Monitor
 
                 }
 
-                Microsoft.Office.Interop.Excel.Application wordApp = new Microsoft.Office.Interop.Excel.Application();
                 object missing = System.Type.Missing;
                 object readOnly = false;
 
-                // A certificate is produced only when cbTurkakState is unchecked.
+                // A certificate is produced only when cbTurkakState is unchecked; only then is
+                // Excel started.
                 if (!cbTurkakState.Checked)
                 {
+                    Microsoft.Office.Interop.Excel.Application wordApp = new Microsoft.Office.Interop.Excel.Application();
                     string fileName = @"sertifika.xlsx";
                     string file = System.Windows.Forms.Application.StartupPath + "\\Resources";
                     string tempFile = System.Windows.Forms.Application.StartupPath + "\\tmp";
@@ -372,9 +373,8 @@ namespace Gas_Monitor
                     }
                     catch (Exception ex)
                     {
-                        // Errors are only written to the console; the finally block still quits
-                        // Excel.
-                        Console.WriteLine(ex.ToString());
+                        // The error is shown to the user; the finally block still quits Excel.
+                        MessageBox.Show(ex.Message);
 
                     }
                     finally

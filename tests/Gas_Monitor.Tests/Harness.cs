@@ -109,6 +109,7 @@ namespace Gas_Monitor.Tests
     /// One run of the program: Form1 as Program creates it, in a temporary working folder holding
     /// a copy of the built Resources, talking to its own device stand-in. Message boxes and file
     /// dialogs that open are answered as a user would: the text is kept and OK (or Save) pressed.
+    /// The SQL given, if any, is run on that copy of the database before the window opens.
     /// </summary>
     sealed class Session : IDisposable
     {
@@ -120,12 +121,14 @@ namespace Gas_Monitor.Tests
         readonly System.Windows.Forms.Timer modalTimer = new System.Windows.Forms.Timer();
         static Session current;
 
-        public Session(string langue = "Türkçe")
+        public Session(string langue = "Türkçe", string sql = null)
         {
             Dir = Path.Combine(Path.GetTempPath(), "gasmonitor-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(Dir, "Resources"));
             foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources")))
                 File.Copy(file, Path.Combine(Dir, "Resources", Path.GetFileName(file)));
+            if (sql != null)
+                Sql(sql);
             Environment.CurrentDirectory = Dir;
             Device = new Device(Dir);
             Settings.Default.CommPort = Device.AppPort;
@@ -133,6 +136,7 @@ namespace Gas_Monitor.Tests
             Settings.Default.Timeout = "500";
             Settings.Default.Interval = "500";
             Settings.Default.SlaveID = "1";
+            Settings.Default.RegisterQTY = "108";
             Settings.Default.Langue = langue;
             Settings.Default.Path = Dir;
             Settings.Default.Save();

@@ -1,3 +1,6 @@
+using System;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using Gas_Monitor.Properties;
 using Xunit;
@@ -99,6 +102,62 @@ namespace Gas_Monitor.Tests
                     Assert.Equal(reads, app.Device.Lines("FC3").Length);
                     app.Get<NumericUpDown>("numericUpDown1").Value = 7;
                     Assert.Equal("7", Settings.Default.SlaveID);
+                }
+            });
+        }
+
+        [Fact]
+        public void AMonthFirstCultureKeepsTheReadingsAndTheEventLogDates()
+        {
+            Ui.Run(() =>
+            {
+                CultureInfo turkish = Thread.CurrentThread.CurrentCulture;
+                CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                try
+                {
+                    using (Session app = new Session())
+                    {
+                        app.Connect();
+                        Assert.Equal("15.03.2021", app.Text("txtFWDate"));
+                        app.Menu("olayKayıtlarıToolStripMenuItem");
+                        app.Click("btnReadLog");
+                        Assert.Equal(new DateTime(2021, 3, 12, 16, 45, 0), app.Get<DataGridView>("dataGridView1").Rows[0].Cells["EventDate"].Value);
+                    }
+                }
+                finally
+                {
+                    CultureInfo.DefaultThreadCurrentCulture = null;
+                    Thread.CurrentThread.CurrentCulture = turkish;
+                }
+            });
+        }
+
+        [Fact]
+        public void AGasCodeMissingFromTheGasTableLeavesTheRestOfTheReadingShown()
+        {
+            Ui.Run(() =>
+            {
+                using (Session app = new Session(sql: "DELETE FROM tblGas WHERE code = '1'"))
+                {
+                    app.Click("btnStart");
+                    Session.Wait(() => app.Text("txtAlarm1Level") == "20", "the alarm levels");
+                    Assert.Equal("", app.Text("txtGasType"));
+                }
+            });
+        }
+
+        [Fact]
+        public void AnEmptyRegisterCountSettingStillGivesTheReadings()
+        {
+            Ui.Run(() =>
+            {
+                using (Session app = new Session())
+                {
+                    Settings.Default.RegisterQTY = "";
+                    app.Connect();
+                    app.NextPolls();
+                    Assert.Equal("S2100042", app.Text("txtSerialNumber"));
+                    Assert.Equal("20", app.Text("txtAlarm1Level"));
                 }
             });
         }

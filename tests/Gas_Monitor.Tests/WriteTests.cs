@@ -37,6 +37,7 @@ namespace Gas_Monitor.Tests
                     Choose(app.Get<ComboBox>("cbGazTipi"), "name", "PROPANE");
                     app.Type("alarm1_level", "25");
                     app.Type("serial_number", "S9900001");
+                    app.Type("txtIrA", "12,5");
                     app.Get<RadioButton>("cbA1Relay").Checked = true;
                     app.Click("btn_gonder");
                     app.Device.Expect("configuration, model 81, sensor 0x4576, gas 2, unit 4, range 100, alarms 25/40/60, scale 1, serial 'S9900001'");
@@ -45,6 +46,7 @@ namespace Gas_Monitor.Tests
                     Assert.Equal("S9900001", app.Text("serial_number"));
                     Assert.Equal("PROPANE", app.Text("cbGazTipi"));
                     Assert.True(app.Get<RadioButton>("cbA1Relay").Checked);
+                    Assert.Equal("12,5", app.Text("txtIrA"));
                     app.Menu("viewToolStripMenuItem");
                     app.NextPolls(1);
                     Assert.Equal("25", app.Text("txtAlarm1Level"));
@@ -120,6 +122,19 @@ namespace Gas_Monitor.Tests
                     Assert.Equal(4.3m, app.Get<NumericUpDown>("nAnalogOutLevel3Zero").Maximum);
                     app.Get<CheckBox>("cbZeroSpreoins").Checked = false;
                     Assert.Equal(4m, app.Get<NumericUpDown>("nAnalogOutLevel3Zero").Maximum);
+                }
+            });
+        }
+
+        [Fact]
+        public void PaddedGasNamesStillSelectTheRelativeSensitivity()
+        {
+            Ui.Run(() =>
+            {
+                using (Session app = new Session(sql: "UPDATE tblGas SET name = name || '   ', isim = isim || '   '"))
+                {
+                    OpenWrite(app);
+                    Assert.Equal("METAN", app.Text("relative_sens"));
                 }
             });
         }
