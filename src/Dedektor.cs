@@ -27,8 +27,8 @@ namespace Gas_Monitor
         /// Several fields below have no property and are never read or written in this class:
         /// DATE_DAY, TIME_HOUR_MIN, TIME_SEC, FAULT_STATUS_END, FAULT_STATUS, the three
         /// ALARMn_CONFIG fields, FW_VERSION_2, FW_DATE_2, Baud_Rate, the DET_SER_NUMB and
-        /// SERAIL_NUMBER fields after the first pair, LOC_STRNG_END, CALB_DATE_DAY_HOUR and
-        /// IR_LAMP? no, IR_LAMP_PERIOD is exposed. They stay null for the object's lifetime.
+        /// SERAIL_NUMBER fields after the first pair, LOC_STRNG_END and CALB_DATE_DAY_HOUR. They
+        /// stay null for the object's lifetime.
         /// </summary>
         private string DEVICE_STATUS;
         private string GAS_CONCT_VALUE;
@@ -103,8 +103,8 @@ namespace Gas_Monitor
         private string SERAIL_NUMBER5_6;
         private string SERAIL_NUMBER7_8;
         private string LOC_STRNG_STRT;
-        private string Xtrm_Congfig_BumpTest;
-        private string Xtrm_Congfig_Zero;
+        private string Xtrm_Config_BumpTest;
+        private string Xtrm_Config_Zero;
         private string RS485_FLT_INHIBIT;
         private string RELAY_CARD_FLT_INHIBIT;
         private string CALIBRASYON_DUE;
@@ -246,8 +246,8 @@ namespace Gas_Monitor
         public string AnalogOutLevel2Inhibit   { get { return Analog_Out_Level2_Inhibit;     } set { Analog_Out_Level2_Inhibit = value; } }
         public string AnalogOutLevel3OverRange { get { return Analog_Out_Level3_OverRange;   } set { Analog_Out_Level3_OverRange = value; } }
         public string AnalogOutLevel3Zero      { get { return Analog_Out_Level3_Zero;        } set { Analog_Out_Level3_Zero = value; } }
-        public string XtrmCongfigBumpTest      { get { return Xtrm_Congfig_BumpTest;         } set { Xtrm_Congfig_BumpTest = value; } }
-        public string XtrmCongfigZero          { get { return Xtrm_Congfig_Zero;             } set { Xtrm_Congfig_Zero = value; } }
+        public string XtrmConfigBumpTest       { get { return Xtrm_Config_BumpTest;          } set { Xtrm_Config_BumpTest = value; } }
+        public string XtrmConfigZero           { get { return Xtrm_Config_Zero;              } set { Xtrm_Config_Zero = value; } }
         public string DisplayLanguage          { get { return Display_Language;              } set { Display_Language = value; } }
         public string SensorManDate            { get { return Sensor_Man_Date;               } set { Sensor_Man_Date = value; } }
         public string XtrmManDate              { get { return Xtrm_Man_Date;                 } set { Xtrm_Man_Date = value; } }

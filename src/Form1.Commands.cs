@@ -22,16 +22,16 @@ namespace Gas_Monitor
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Sends a three-register calibration command (pass, state, value) with FC16. Function is
-        /// both the register count and the buffer size, so the three must stay in step.
+        /// Sends a three-register calibration command (pass, state, value) with FC16. numRegisters
+        /// is both the register count and the buffer size, so the three must stay in step.
         /// </summary>
         private void PollFunctionCalibration(UInt16 pass, UInt16 state,UInt16 value)
         {
-            UInt16 ID = 0;
-            UInt16 Function = 3;
+            UInt16 start = 0;
+            UInt16 numRegisters = 3;
 
-            Int16[] Parameter = new Int16[8];
-            UInt16[] writeBuffer = new UInt16[Function];
+            Int16[] response = new Int16[8];
+            UInt16[] writeBuffer = new UInt16[numRegisters];
             writeBuffer[0] = pass;
             writeBuffer[1] = state;
             writeBuffer[2] = value;
@@ -40,7 +40,7 @@ namespace Gas_Monitor
 
             try 
             {
-                while (mb.SendFc16(Convert.ToByte(Properties.Settings.Default.SlaveID), ID, Function, writeBuffer, ref Parameter, ref returnString) == false) ;
+                while (mb.SendFc16(Convert.ToByte(Properties.Settings.Default.SlaveID), start, numRegisters, writeBuffer, ref response, ref returnString) == false) ;
             }
             catch (Exception ex)
             {
@@ -72,11 +72,11 @@ namespace Gas_Monitor
         /// </summary>
         private void PollFunctionWriting(UInt16 pass, UInt16 state)
         {
-            UInt16 ID = 0;
-            UInt16 Function = 68;
+            UInt16 start = 0;
+            UInt16 numRegisters = 68;
 
-            Int16[] Parameter = new Int16[8];
-            UInt16[] writeBuffer = new UInt16[Function];
+            Int16[] response = new Int16[8];
+            UInt16[] writeBuffer = new UInt16[numRegisters];
             string returnString = "";
             writeBuffer[0] = pass;
             writeBuffer[1] = state;
@@ -505,7 +505,7 @@ namespace Gas_Monitor
             try
             {
                 DoGUIStatus("Yazma işlemine başlandı. Lütfen bekleyiniz.");
-                while (mb.SendFc16(Convert.ToByte(Properties.Settings.Default.SlaveID), ID, Function, writeBuffer, ref Parameter, ref returnString) == false) ;
+                while (mb.SendFc16(Convert.ToByte(Properties.Settings.Default.SlaveID), start, numRegisters, writeBuffer, ref response, ref returnString) == false) ;
             }
             catch (Exception ex)
             {
@@ -544,11 +544,11 @@ namespace Gas_Monitor
         /// </summary>
         private void PollFunctionEventLogRead(UInt16 pass, UInt16 state, UInt16 value)
         {
-            UInt16 ID = 0;
-            UInt16 Function = 3;
+            UInt16 start = 0;
+            UInt16 numRegisters = 3;
 
-            Int16[] Parameter = new Int16[8];
-            UInt16[] writeBuffer = new UInt16[Function];
+            Int16[] response = new Int16[8];
+            UInt16[] writeBuffer = new UInt16[numRegisters];
             writeBuffer[0] = pass;
             writeBuffer[1] = state;
             writeBuffer[2] = value;
@@ -564,7 +564,7 @@ namespace Gas_Monitor
                         isConnected = true;
                     }
                 }
-                while (mb.SendFc16_2(Convert.ToByte(Properties.Settings.Default.SlaveID), ID, Function, writeBuffer, ref Parameter, ref returnString) == false) ;
+                while (mb.SendFc16_2(Convert.ToByte(Properties.Settings.Default.SlaveID), start, numRegisters, writeBuffer, ref response, ref returnString) == false) ;
             }
             catch (Exception ex)
             {
@@ -595,15 +595,15 @@ namespace Gas_Monitor
         /// </summary>
         private void PollFunctionEventLog()
         {
-            UInt16 Function = 8;
+            UInt16 numRegisters = 8;
 
-            UInt16[] store = new UInt16[Function];
+            UInt16[] store = new UInt16[numRegisters];
 
             string returnString = "";
 
             try
             {
-                while (mb.SendFcReadHolding(Convert.ToByte(Properties.Settings.Default.SlaveID), 16, Function, ref store, ref returnString) == false);
+                while (mb.SendFcReadHolding(Convert.ToByte(Properties.Settings.Default.SlaveID), 16, numRegisters, ref store, ref returnString) == false);
             }
             catch (Exception ex)
             {
@@ -618,19 +618,19 @@ namespace Gas_Monitor
                 // The text is built as "<store[1] low>.<store[0] high>.20<store[0] low> HH:mm".
                 // For example, store[0]=0x0315, store[1]=0x0E09 and store[2] low=5 give
                 // "09.03.2021 14:05". The last field is not zero-padded.
-                byte day = (byte)(store[0] & 0xFF);
+                byte year = (byte)(store[0] & 0xFF);
                 byte month = (byte)((store[0] >> 8) & 0xFF);
                 if(month < 10)
-                    logDateTime = "0" + month.ToString() + ".20" + day.ToString();
+                    logDateTime = "0" + month.ToString() + ".20" + year.ToString();
                 else
-                    logDateTime = month.ToString() + ".20" + day.ToString();
+                    logDateTime = month.ToString() + ".20" + year.ToString();
 
 
-                byte year = (byte)(store[1] & 0xFF);
-                if(year < 10)
-                    logDateTime = "0" + year.ToString() + "." + logDateTime;
+                byte day = (byte)(store[1] & 0xFF);
+                if(day < 10)
+                    logDateTime = "0" + day.ToString() + "." + logDateTime;
                 else
-                    logDateTime = year.ToString() + "." + logDateTime;
+                    logDateTime = day.ToString() + "." + logDateTime;
 
                 byte hour = (byte)((store[1] >> 8) & 0xFF);
                 byte minute = (byte)(store[2] & 0xFF);

@@ -329,7 +329,7 @@ namespace Gas_Monitor
             this.rbDedektorModeliPQD = new System.Windows.Forms.RadioButton();
             this.rbDedektorModeliPQN = new System.Windows.Forms.RadioButton();
             this.cbTestWarning = new System.Windows.Forms.CheckBox();
-            this.cbZeroSpreoins = new System.Windows.Forms.CheckBox();
+            this.cbZeroSpread = new System.Windows.Forms.CheckBox();
             this.cbRS485HataIptal = new System.Windows.Forms.CheckBox();
             this.cbRoleHataIptal = new System.Windows.Forms.CheckBox();
             this.cbKalibrasyonHataIptal = new System.Windows.Forms.CheckBox();
@@ -3019,7 +3019,7 @@ namespace Gas_Monitor
             this.gbCihaz.Controls.Add(this.label112);
             this.gbCihaz.Controls.Add(this.pnlDedektorModeli);
             this.gbCihaz.Controls.Add(this.cbTestWarning);
-            this.gbCihaz.Controls.Add(this.cbZeroSpreoins);
+            this.gbCihaz.Controls.Add(this.cbZeroSpread);
             this.gbCihaz.Controls.Add(this.cbRS485HataIptal);
             this.gbCihaz.Controls.Add(this.cbRoleHataIptal);
             this.gbCihaz.Controls.Add(this.cbKalibrasyonHataIptal);
@@ -3408,15 +3408,15 @@ namespace Gas_Monitor
             this.cbTestWarning.Text = "Test Uyarısı";
             this.cbTestWarning.UseVisualStyleBackColor = true;
             // 
-            // cbZeroSpreoins
+            // cbZeroSpread
             // 
-            this.cbZeroSpreoins.Location = new System.Drawing.Point(210, 416);
-            this.cbZeroSpreoins.Name = "cbZeroSpreoins";
-            this.cbZeroSpreoins.Size = new System.Drawing.Size(190, 20);
-            this.cbZeroSpreoins.TabIndex = 31;
-            this.cbZeroSpreoins.Text = "Sıfır Yayılımı";
-            this.cbZeroSpreoins.UseVisualStyleBackColor = true;
-            this.cbZeroSpreoins.CheckedChanged += new System.EventHandler(this.cbZeroSpreoins_CheckedChanged);
+            this.cbZeroSpread.Location = new System.Drawing.Point(210, 416);
+            this.cbZeroSpread.Name = "cbZeroSpread";
+            this.cbZeroSpread.Size = new System.Drawing.Size(190, 20);
+            this.cbZeroSpread.TabIndex = 31;
+            this.cbZeroSpread.Text = "Sıfır Yayılımı";
+            this.cbZeroSpread.UseVisualStyleBackColor = true;
+            this.cbZeroSpread.CheckedChanged += new System.EventHandler(this.cbZeroSpread_CheckedChanged);
             // 
             // cbRS485HataIptal
             // 
@@ -4355,7 +4355,7 @@ namespace Gas_Monitor
         private System.Windows.Forms.RadioButton rbDedektorModeliPQD;
         private System.Windows.Forms.RadioButton rbDedektorModeliPQN;
         private System.Windows.Forms.CheckBox cbTestWarning;
-        private System.Windows.Forms.CheckBox cbZeroSpreoins;
+        private System.Windows.Forms.CheckBox cbZeroSpread;
         private System.Windows.Forms.CheckBox cbRS485HataIptal;
         private System.Windows.Forms.CheckBox cbRoleHataIptal;
         private System.Windows.Forms.CheckBox cbKalibrasyonHataIptal;

@@ -604,7 +604,7 @@ namespace Gas_Monitor
                         nAnalogOutLevel3OverRange.Text = det.AnalogOutLevel3OverRange;
                         nAnalogOutLevel3Zero.Text = det.AnalogOutLevel3Zero;
 
-                        if(det.XtrmCongfigBumpTest == "True")
+                        if(det.XtrmConfigBumpTest == "True")
                         {
                             cbTestWarning.Checked = true;
                         }
@@ -613,13 +613,13 @@ namespace Gas_Monitor
                             cbTestWarning.Checked = false;
                         }
 
-                        if (det.XtrmCongfigZero == "True")
+                        if (det.XtrmConfigZero == "True")
                         {
-                            cbZeroSpreoins.Checked = true;
+                            cbZeroSpread.Checked = true;
                         }
                         else
                         {
-                            cbZeroSpreoins.Checked = false;
+                            cbZeroSpread.Checked = false;
                         }
 
                         
@@ -730,11 +730,11 @@ namespace Gas_Monitor
                     {
                         double gas;
 
-                        double istenen;
+                        double adc;
 
-                        double yuzde;
+                        double twa;
 
-                        double i;
+                        double current;
 
                         double temp;
 
@@ -752,8 +752,8 @@ namespace Gas_Monitor
 
                                 // The invariant culture expects '.' decimals; the values with
                                 // Replace are first normalised from ',' to '.'.
-                                istenen = double.Parse(det.ReadAdcValue, CultureInfo.InvariantCulture);
-                                ipl.Add(xlDate, istenen);
+                                adc = double.Parse(det.ReadAdcValue, CultureInfo.InvariantCulture);
+                                ipl.Add(xlDate, adc);
                             }
 
                             if (cbListGraph.CheckedItems[j].ToString() == "Gas Concentration Value")
@@ -769,9 +769,9 @@ namespace Gas_Monitor
                                 IPointListEdit ipl = zedGraphControl1.GraphPane.CurveList["TWA"].Points as IPointListEdit;
 
                                 // The graphed TWA value is the short-term one.
-                                yuzde = double.Parse(det.STwaValue, CultureInfo.InvariantCulture);
+                                twa = double.Parse(det.STwaValue, CultureInfo.InvariantCulture);
 
-                                ipl.Add(xlDate, yuzde);
+                                ipl.Add(xlDate, twa);
 
                             }
 
@@ -779,8 +779,8 @@ namespace Gas_Monitor
                             {
                                 IPointListEdit ipl = zedGraphControl1.GraphPane.CurveList["Current Output"].Points as IPointListEdit;
 
-                                i = double.Parse(det.CurrentOutput.Replace(",", "."), CultureInfo.InvariantCulture);
-                                ipl.Add(xlDate, i);
+                                current = double.Parse(det.CurrentOutput.Replace(",", "."), CultureInfo.InvariantCulture);
+                                ipl.Add(xlDate, current);
                             }
 
                             if (cbListGraph.CheckedItems[j].ToString() == "Sensor Temperature")
@@ -818,7 +818,7 @@ namespace Gas_Monitor
                     {
                         // Unlike the graph above, calibration parses with the current culture, so
                         // a '.' decimal fails under a ',' culture.
-                        double istenen = double.Parse(det.ReadAdcValue, CultureInfo.CurrentCulture);
+                        double adc = double.Parse(det.ReadAdcValue, CultureInfo.CurrentCulture);
 
                         lblCalibrationTime.Text = det.CalibrationTime;
 
@@ -832,8 +832,8 @@ namespace Gas_Monitor
                         // Calibration always plots into the first curve of the second graph.
                         IPointListEdit ipl = (zedGraphControl2.GraphPane.CurveList[0] as LineItem).Points as IPointListEdit;
 
-                        istenen = double.Parse(det.ReadAdcValue, CultureInfo.CurrentCulture);
-                        ipl.Add(xlDate, istenen);
+                        adc = double.Parse(det.ReadAdcValue, CultureInfo.CurrentCulture);
+                        ipl.Add(xlDate, adc);
 
                         // Make sure the Y axis is rescaled to accommodate actual data
                         zedGraphControl2.GraphPane.AxisChange();

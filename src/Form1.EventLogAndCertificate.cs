@@ -246,7 +246,7 @@ namespace Gas_Monitor
                 // Excel started.
                 if (!cbTurkakState.Checked)
                 {
-                    Microsoft.Office.Interop.Excel.Application wordApp = new Microsoft.Office.Interop.Excel.Application();
+                    Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.Application();
                     string fileName = @"sertifika.xlsx";
                     string file = System.Windows.Forms.Application.StartupPath + "\\Resources";
                     string tempFile = System.Windows.Forms.Application.StartupPath + "\\tmp";
@@ -262,11 +262,11 @@ namespace Gas_Monitor
                     File.Copy(srcFileName, destFileName, true);
                     try
                     {
-                        wordApp.ScreenUpdating = false;
+                        excelApp.ScreenUpdating = false;
                         // Keeps Save and Close from showing prompts that would stall the
                         // automation.
-                        wordApp.DisplayAlerts = false;
-                        var document = wordApp.Workbooks.Open(templatePathObj.ToString(), missing,
+                        excelApp.DisplayAlerts = false;
+                        var document = excelApp.Workbooks.Open(templatePathObj.ToString(), missing,
                             readOnly, missing, missing, missing,
                             missing, missing, missing, missing,
                             missing, missing, missing, missing,
@@ -379,8 +379,8 @@ namespace Gas_Monitor
                     }
                     finally
                     {
-                        wordApp.Quit();
-                        wordApp = null;
+                        excelApp.Quit();
+                        excelApp = null;
                     }
                 }
             }
@@ -395,12 +395,12 @@ namespace Gas_Monitor
 
 
 
-            dynamic worksheetw = doc.Sheets[sheetName];
-            worksheetw.Activate();
+            dynamic worksheet = doc.Sheets[sheetName];
+            worksheet.Activate();
             // xlWhole with MatchCase true replaces only cells whose whole content is exactly the
             // placeholder; a placeholder inside longer text stays. Every matching cell in the used
             // range is replaced.
-            worksheetw.UsedRange.Replace(findText, replaceWithText, Microsoft.Office.Interop.Excel.XlLookAt.xlWhole,
+            worksheet.UsedRange.Replace(findText, replaceWithText, Microsoft.Office.Interop.Excel.XlLookAt.xlWhole,
               Microsoft.Office.Interop.Excel.XlSearchOrder.xlByRows, true, missing);
         }
 
@@ -408,9 +408,9 @@ namespace Gas_Monitor
         /// Checking allows a zero level up to 4.3; unchecking puts all four limits back to 4. A
         /// NumericUpDown whose Value exceeds a lowered Maximum is clamped to it.
         /// </summary>
-        private void cbZeroSpreoins_CheckedChanged(object sender, EventArgs e)
+        private void cbZeroSpread_CheckedChanged(object sender, EventArgs e)
         {
-            if (cbZeroSpreoins.Checked)
+            if (cbZeroSpread.Checked)
             {
                 nAnalogOutLevel3Zero.Maximum = decimal.Parse("4.3", System.Globalization.CultureInfo.InvariantCulture);
             }

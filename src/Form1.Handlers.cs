@@ -606,7 +606,7 @@ namespace Gas_Monitor
                 values[15 + i] = (ushort)((((byte)locText.GetValue(2 * i)) << 8) | (((byte)locText.GetValue((2 * i) + 1))));
             if (cbTestWarning.Checked)
                 values[31] = 1;
-            if (cbZeroSpreoins.Checked)
+            if (cbZeroSpread.Checked)
                 values[32] = 1;
 
             // An empty date field falls back to "2000/00", which sends year 0 and month 0. The
@@ -623,8 +623,8 @@ namespace Gas_Monitor
             values[35] = ushort.Parse(faultLevel.ToString());
             int warmingUpLevel = (int)(nAnalogOutLevel1WarmUp.Value * 10);
             values[36] = ushort.Parse(warmingUpLevel.ToString());
-            int calibirationLevel = (int)(nAnalogOutLevel2Calibration.Value * 10);
-            values[37] = ushort.Parse(calibirationLevel.ToString());
+            int calibrationLevel = (int)(nAnalogOutLevel2Calibration.Value * 10);
+            values[37] = ushort.Parse(calibrationLevel.ToString());
             int inhibitLevel = (int)(nAnalogOutLevel2Inhibit.Value * 10);
             values[38] = ushort.Parse(inhibitLevel.ToString());
             int overrangeLevel = (int)(nAnalogOutLevel3OverRange.Value * 10);
@@ -838,17 +838,17 @@ namespace Gas_Monitor
         private void btnTemizHava_Click(object sender, EventArgs e)
         {
             isOlcumTemizHava = true;
-            decimal dec;
-            dec = 0;
+            decimal sum;
+            sum = 0;
             txtTemizHavaSonuc.Visible = false;
             for (int i = 0; i < 5; i++)
             {
 
                 PollFunction();
-                dec = dec + decimal.Parse(txtTemizHavaSonuc.Text);
+                sum = sum + decimal.Parse(txtTemizHavaSonuc.Text);
             }
             // For example, readings of 1, 2, 3, 4 and 5 give 15 / 5 = 3.
-            txtTemizHavaSonuc.Text = (dec / 5).ToString();
+            txtTemizHavaSonuc.Text = (sum / 5).ToString();
             txtTemizHavaSonuc.Visible = true;
             isOlcumTemizHava = false;
         }
@@ -863,16 +863,16 @@ namespace Gas_Monitor
         {
             isOlcumSpan = true;
 
-            decimal dec;
-            dec = 0;
+            decimal sum;
+            sum = 0;
             txtSpanGaziSonuc.Visible = false;
             for (int i = 0; i < 5; i++)
             {
 
                 PollFunction();
-                dec = dec + decimal.Parse(txtSpanGaziSonuc.Text);
+                sum = sum + decimal.Parse(txtSpanGaziSonuc.Text);
             }
-            txtSpanGaziSonuc.Text = (dec / 5).ToString();
+            txtSpanGaziSonuc.Text = (sum / 5).ToString();
             txtSpanGaziSonuc.Visible = true;
             isOlcumSpan = false;
         }
@@ -880,17 +880,17 @@ namespace Gas_Monitor
         private void btnDogrulamaGazi_Click(object sender, EventArgs e)
         {
             isOlcumDogrulama = true;
-            decimal dec;
-            dec = 0;
+            decimal sum;
+            sum = 0;
             txtDogrulamaGaziSonuc.Visible = false;
             for (int i = 0; i < 5; i++)
             {
 
                 PollFunction();
-                dec = dec + decimal.Parse(txtDogrulamaGaziSonuc.Text);
+                sum = sum + decimal.Parse(txtDogrulamaGaziSonuc.Text);
             }
 
-            txtDogrulamaGaziSonuc.Text = (dec / 5).ToString();
+            txtDogrulamaGaziSonuc.Text = (sum / 5).ToString();
             txtDogrulamaGaziSonuc.Visible = true;
 
             isOlcumDogrulama = false;

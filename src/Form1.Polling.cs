@@ -262,46 +262,46 @@ namespace Gas_Monitor
                 // "05.2023". The low byte of register 16 is padded and put in front. The high byte
                 // of register 17 follows unpadded after a space, then the low bytes of registers
                 // 17 and 18 are added, each padded after a colon.
-                byte dateTimeSecond = (byte)(outregs[15] & 0xff);
+                byte dateTimeMonth = (byte)(outregs[15] & 0xff);
                 byte dateTimeYear = (byte)((outregs[15] >> 8) & 0xff);
-                if (dateTimeSecond < 10)
-                {
-                    dateVal = "0"+dateTimeSecond +".20" + dateTimeYear+ "";
-                }
-                else
-                {
-                    dateVal = dateTimeSecond+".20" + dateTimeYear + "";
-                }
-
-                byte dateTimeMinute = (byte)(outregs[16] & 0xff);
-                if (dateTimeMinute < 10)
-                {
-                    dateVal = "0"+dateTimeMinute + "." + dateVal;
-                }
-                else
-                {
-                    dateVal = dateTimeMinute + "." + dateVal;
-                }
-
-                byte dateTimeMonth = (byte)(outregs[17] & 0xff);
-                byte dateTimeHour = (byte)((outregs[17] >> 8) & 0xff);
                 if (dateTimeMonth < 10)
                 {
-                    dateVal = dateVal + " " + dateTimeHour + ":0" + dateTimeMonth;
+                    dateVal = "0"+dateTimeMonth +".20" + dateTimeYear+ "";
                 }
                 else
                 {
-                    dateVal = dateVal + " " + dateTimeHour +":" + dateTimeMonth;
+                    dateVal = dateTimeMonth+".20" + dateTimeYear + "";
                 }
 
-                byte dateTimeDay = (byte)(outregs[18] & 0xff);
+                byte dateTimeDay = (byte)(outregs[16] & 0xff);
                 if (dateTimeDay < 10)
                 {
-                    dateVal = dateVal + ":0" + dateTimeDay;
+                    dateVal = "0"+dateTimeDay + "." + dateVal;
                 }
                 else
                 {
-                    dateVal = dateVal + ":" + dateTimeDay;
+                    dateVal = dateTimeDay + "." + dateVal;
+                }
+
+                byte dateTimeMinute = (byte)(outregs[17] & 0xff);
+                byte dateTimeHour = (byte)((outregs[17] >> 8) & 0xff);
+                if (dateTimeMinute < 10)
+                {
+                    dateVal = dateVal + " " + dateTimeHour + ":0" + dateTimeMinute;
+                }
+                else
+                {
+                    dateVal = dateVal + " " + dateTimeHour +":" + dateTimeMinute;
+                }
+
+                byte dateTimeSecond = (byte)(outregs[18] & 0xff);
+                if (dateTimeSecond < 10)
+                {
+                    dateVal = dateVal + ":0" + dateTimeSecond;
+                }
+                else
+                {
+                    dateVal = dateVal + ":" + dateTimeSecond;
                 }
 
                 device.DateTime = dateVal; //Datetime Device RTC
@@ -372,13 +372,13 @@ namespace Gas_Monitor
 
                 device.SpanTemp =(float.Parse( (Int16)outregs[82]+"")/10) + ""; //Span Temp
 
-                byte alarmRlyData1 = (byte)(outregs[26] & 0xff);
-                byte alarmRlyData2 = (byte)((outregs[26] >> 8) & 0xff);
+                byte alarm1RlyFlags = (byte)(outregs[26] & 0xff);
+                byte alarm1RlyOffDelay = (byte)((outregs[26] >> 8) & 0xff);
                 // Only the low byte of each relay register is turned into bits. Bit 0 is auto
                 // reset, bit 1 is energised and bit 2 is the falling direction. The high byte is
                 // the off delay.
-                System.Collections.BitArray alarmRlyVer1 = new System.Collections.BitArray(BitConverter.GetBytes((Int16)alarmRlyData1).ToArray());
-                device.Alarm1OffDelay = alarmRlyData2 + ""; //Alarm off delay
+                System.Collections.BitArray alarmRlyVer1 = new System.Collections.BitArray(BitConverter.GetBytes((Int16)alarm1RlyFlags).ToArray());
+                device.Alarm1OffDelay = alarm1RlyOffDelay + ""; //Alarm off delay
                 if (alarmRlyVer1.Get(0))
                 {
                     device.Alarm1AutoReset = GetTranslatedString("acik", dilSecimi); //Alarm otomatik reset
@@ -404,10 +404,10 @@ namespace Gas_Monitor
                     device.Alarm1Direction = GetTranslatedString("cikan", dilSecimi); // Alarm  okuma yönü cıkanlar
                 }
 
-                byte alarmRlyData11 = (byte)(outregs[27] & 0xff);
-                byte alarmRlyData22 = (byte)((outregs[27] >> 8) & 0xff);
-                System.Collections.BitArray alarmRlyVer2 = new System.Collections.BitArray(BitConverter.GetBytes((Int16)alarmRlyData11).ToArray());
-                device.Alarm2OffDelay = alarmRlyData22 + "";
+                byte alarm2RlyFlags = (byte)(outregs[27] & 0xff);
+                byte alarm2RlyOffDelay = (byte)((outregs[27] >> 8) & 0xff);
+                System.Collections.BitArray alarmRlyVer2 = new System.Collections.BitArray(BitConverter.GetBytes((Int16)alarm2RlyFlags).ToArray());
+                device.Alarm2OffDelay = alarm2RlyOffDelay + "";
                 if (alarmRlyVer2.Get(0))
                 {
                     device.Alarm2AutoReset = GetTranslatedString("acik", dilSecimi); // Alarm2 otomatik reset descr
@@ -433,10 +433,10 @@ namespace Gas_Monitor
                     device.Alarm2Direction = GetTranslatedString("cikan", dilSecimi); // Alarm2  okuma yönü cıkanlar
                 }
 
-                byte alarmRlyData111 = (byte)(outregs[28] & 0xff);
-                byte alarmRlyData222 = (byte)((outregs[28] >> 8) & 0xff);
-                System.Collections.BitArray alarmRlyVer3 = new System.Collections.BitArray(BitConverter.GetBytes((Int16)alarmRlyData111).ToArray());
-                device.Alarm3OffDelay = alarmRlyData222 + ""; 
+                byte alarm3RlyFlags = (byte)(outregs[28] & 0xff);
+                byte alarm3RlyOffDelay = (byte)((outregs[28] >> 8) & 0xff);
+                System.Collections.BitArray alarmRlyVer3 = new System.Collections.BitArray(BitConverter.GetBytes((Int16)alarm3RlyFlags).ToArray());
+                device.Alarm3OffDelay = alarm3RlyOffDelay + ""; 
                 if (alarmRlyVer3.Get(0))
                 {
                     device.Alarm3AutoReset = GetTranslatedString("acik", dilSecimi); // Alarm3 otomatik reset descr
@@ -479,28 +479,28 @@ namespace Gas_Monitor
 
                 //FW Date and Time
                 string fwDateVal;
-                byte fwDateTimeSecond = (byte)(outregs[47] & 0xff);
+                byte fwDateTimeMonth = (byte)(outregs[47] & 0xff);
                 byte fwDateTimeYear = (byte)((outregs[47] >> 8) & 0xff);
-                if (fwDateTimeSecond < 10)
+                if (fwDateTimeMonth < 10)
                 {
-                    fwDateVal = "0" + fwDateTimeSecond + ".20" + fwDateTimeYear;
+                    fwDateVal = "0" + fwDateTimeMonth + ".20" + fwDateTimeYear;
                 }
                 else
                 {
-                    fwDateVal = fwDateTimeSecond + ".20" + fwDateTimeYear;
+                    fwDateVal = fwDateTimeMonth + ".20" + fwDateTimeYear;
                 }
 
                 // The high byte of register 48 is placed in front of the low byte and year of
                 // register 47. This gives the "dd.MM.yyyy" shape that PollFunctionFirst keeps in
                 // FWDate.
-                byte fwDateTimeMinute = (byte)((outregs[48] >> 8) & 0xff);
-                if (fwDateTimeMinute < 10)
+                byte fwDateTimeDay = (byte)((outregs[48] >> 8) & 0xff);
+                if (fwDateTimeDay < 10)
                 {
-                    fwDateVal = "0" + fwDateTimeMinute + "." + fwDateVal;
+                    fwDateVal = "0" + fwDateTimeDay + "." + fwDateVal;
                 }
                 else
                 {
-                    fwDateVal = fwDateTimeMinute + "." + fwDateVal;
+                    fwDateVal = fwDateTimeDay + "." + fwDateVal;
                 }
                 device.FwDateTime = fwDateVal;
 
@@ -583,25 +583,25 @@ namespace Gas_Monitor
                 sensorNo[7] = ((char)snDataLow4).ToString();
                 device.SerialNumber = String.Concat(sensorNo).Trim();
 
-                String serialNumberVal = "";
+                String locStrngVal = "";
 
                 // Registers 64 to 79 give 32 characters, high byte first, for the location text.
                 for (int i = 64; i <= 79; i++)
                 {
-                    byte SnDataHight = (byte)((outregs[i] >> 8) & 0xff);
-                    byte SnDataLow= (byte)(outregs[i] & 0xff);
-                    serialNumberVal = serialNumberVal + ((char)SnDataHight).ToString() + ((char)SnDataLow).ToString();
+                    byte locDataHigh = (byte)((outregs[i] >> 8) & 0xff);
+                    byte locDataLow= (byte)(outregs[i] & 0xff);
+                    locStrngVal = locStrngVal + ((char)locDataHigh).ToString() + ((char)locDataLow).ToString();
                 }
 
-                device.LocStrng = serialNumberVal.Trim();
+                device.LocStrng = locStrngVal.Trim();
                
                 //XtrmFaultRegister
                 byte xtrmFaultData = (byte)(outregs[77] & 0xff);
                 // Only the low byte of register 77 is used as flags. Bit 0 is bump test, bit 1 is
                 // zero, and bits 2 to 5 are the inhibit, due and battery flags.
                 System.Collections.BitArray xtrmConfigFault = new System.Collections.BitArray(BitConverter.GetBytes((Int16)xtrmFaultData).ToArray());
-                device.XtrmCongfigZero = xtrmConfigFault[1].ToString();
-                device.XtrmCongfigBumpTest = xtrmConfigFault[0].ToString();
+                device.XtrmConfigZero = xtrmConfigFault[1].ToString();
+                device.XtrmConfigBumpTest = xtrmConfigFault[0].ToString();
                 device.RS485_FLT_INHIBIT1 = xtrmConfigFault[2].ToString(); //RS485_FLT_INHIBIT
                 device.RELAY_CARD_FLT_INHIBIT1 = xtrmConfigFault[3].ToString(); //RELAY_CARD_FLT_INHIBIT
                 device.CALIBRASYON_DUE1 = xtrmConfigFault[4].ToString();
@@ -611,16 +611,16 @@ namespace Gas_Monitor
                 string calibDateVal;
                 // The low byte of register 78 is padded to two digits, and ".20" plus the high
                 // byte follows it.
-                byte calibDateTimeYear = (byte)(outregs[78] & 0xff);
-                byte calibDateTimeMonth = (byte)((outregs[78] >> 8) & 0xff);
+                byte calibDateTimeMonth = (byte)(outregs[78] & 0xff);
+                byte calibDateTimeYear = (byte)((outregs[78] >> 8) & 0xff);
 
-                if (calibDateTimeYear < 10)
+                if (calibDateTimeMonth < 10)
                 {
-                    calibDateVal = "0" + calibDateTimeYear + ".20" + calibDateTimeMonth;
+                    calibDateVal = "0" + calibDateTimeMonth + ".20" + calibDateTimeYear;
                 }
                 else
                 {
-                    calibDateVal = calibDateTimeYear + ".20" + calibDateTimeMonth;
+                    calibDateVal = calibDateTimeMonth + ".20" + calibDateTimeYear;
                 }
 
                 device.TestDate = calibDateVal;
@@ -630,41 +630,41 @@ namespace Gas_Monitor
 
                 //Calib Date and Time
                 string calbDateVal;
-                byte calbDateTimeMinute = (byte)(outregs[84] & 0xff);
-                byte calbDateTimeYear1 = (byte)((outregs[84] >> 8) & 0xff);
+                byte calbDateTimeMonth = (byte)(outregs[84] & 0xff);
+                byte calbDateTimeYear = (byte)((outregs[84] >> 8) & 0xff);
 
                 // Years below 10 get "200" so that 5 becomes ".2005". Years 10 and up get "20".
-                if (calbDateTimeYear1 < 10)
+                if (calbDateTimeYear < 10)
                 {
-                    calbDateVal = ".200" + calbDateTimeYear1;
+                    calbDateVal = ".200" + calbDateTimeYear;
                 }
                 else
                 {
-                    calbDateVal = ".20" + calbDateTimeYear1;
+                    calbDateVal = ".20" + calbDateTimeYear;
                 }
 
-                if (calbDateTimeMinute < 10)
+                if (calbDateTimeMonth < 10)
                 {
-                    calbDateVal = "0" + calbDateTimeMinute + calbDateVal;
+                    calbDateVal = "0" + calbDateTimeMonth + calbDateVal;
                 }
                 else
                 {
-                    calbDateVal = calbDateTimeMinute + calbDateVal;
+                    calbDateVal = calbDateTimeMonth + calbDateVal;
                 }
 
                 byte calbDateTimeSecond = (byte)(outregs[85] & 0xff);
-                byte calbDateTimeHour = (byte)((outregs[85] >> 8) & 0xff);
+                byte calbDateTimeDay = (byte)((outregs[85] >> 8) & 0xff);
 
                 // The result is the high byte of register 85, the low byte of register 84 and then
                 // the year, each separated by a dot. The low byte of register 85 is read but not
                 // placed in the text.
-                if (calbDateTimeHour < 10)
+                if (calbDateTimeDay < 10)
                 {
-                    calbDateVal = "0" + calbDateTimeHour +"."+ calbDateVal;
+                    calbDateVal = "0" + calbDateTimeDay +"."+ calbDateVal;
                 }
                 else
                 {
-                    calbDateVal = calbDateTimeHour +"." + calbDateVal;
+                    calbDateVal = calbDateTimeDay +"." + calbDateVal;
                 }
 
                 device.CalbDateTime = calbDateVal;
@@ -728,29 +728,29 @@ namespace Gas_Monitor
                         device.PID_register1 = (Int32.Parse(outregs[106] + "")+1) + "";
                         device.SensorGerilimi = (float.Parse(outregs[107] + "")/10) + "";
                         manDateVal = "";
-                        byte manDateTimeMinute = (byte)(outregs[102] & 0xff);
+                        byte manDateTimeMonth = (byte)(outregs[102] & 0xff);
                         byte manDateTimeYear = (byte)((outregs[102] >> 8) & 0xff);
-                        if (manDateTimeMinute < 10)
+                        if (manDateTimeMonth < 10)
                         {
                             // The year byte is an offset from 2000 and the month is padded. For
                             // example, year byte 23 and month byte 4 give "2023/04".
-                            manDateVal = (Int32.Parse((manDateTimeYear + 2000) + "")) + "/0" + manDateTimeMinute + "";
+                            manDateVal = (Int32.Parse((manDateTimeYear + 2000) + "")) + "/0" + manDateTimeMonth + "";
                         }
                         else
                         {
-                            manDateVal = (Int32.Parse((manDateTimeYear + 2000) + "")) + "/" + manDateTimeMinute + "";
+                            manDateVal = (Int32.Parse((manDateTimeYear + 2000) + "")) + "/" + manDateTimeMonth + "";
                         }
                         device.SensorManDate = manDateVal;
                         ozelDateVal = "";
-                        manDateTimeMinute = (byte)(outregs[103] & 0xff);
+                        manDateTimeMonth = (byte)(outregs[103] & 0xff);
                         manDateTimeYear = (byte)((outregs[103] >> 8) & 0xff);
-                        if (manDateTimeMinute < 10)
+                        if (manDateTimeMonth < 10)
                         {
-                            ozelDateVal = (Int32.Parse((manDateTimeYear + 2000) + "")) + "/0" + manDateTimeMinute + "";
+                            ozelDateVal = (Int32.Parse((manDateTimeYear + 2000) + "")) + "/0" + manDateTimeMonth + "";
                         }
                         else
                         {
-                            ozelDateVal = (Int32.Parse((manDateTimeYear + 2000) + "")) + "/" + manDateTimeMinute + "";
+                            ozelDateVal = (Int32.Parse((manDateTimeYear + 2000) + "")) + "/" + manDateTimeMonth + "";
                         }
                         device.XtrmManDate = ozelDateVal;
                         break;
@@ -767,27 +767,27 @@ namespace Gas_Monitor
                     device.A2Histerisiz = a2Histrsiz.ToString();
                     device.A3Histerisiz = a3Histrsiz.ToString();
                     manDateVal2 = "";
-                    byte manDateTimeMinute2 = (byte)(outregs[102] & 0xff);
+                    byte manDateTimeMonth2 = (byte)(outregs[102] & 0xff);
                     byte manDateTimeYear2 = (byte)((outregs[102] >> 8) & 0xff);
-                    if (manDateTimeMinute2 < 10)
+                    if (manDateTimeMonth2 < 10)
                     {
-                        manDateVal2 = (Int32.Parse((manDateTimeYear2 + 2000) + "")) + "/0" + manDateTimeMinute2 + "";
+                        manDateVal2 = (Int32.Parse((manDateTimeYear2 + 2000) + "")) + "/0" + manDateTimeMonth2 + "";
                     }
                     else
                     {
-                        manDateVal2 = (Int32.Parse((manDateTimeYear2 + 2000) + "")) + "/" + manDateTimeMinute2 + "";
+                        manDateVal2 = (Int32.Parse((manDateTimeYear2 + 2000) + "")) + "/" + manDateTimeMonth2 + "";
                     }
                     device.SensorManDate = manDateVal2;
                     ozelDateVal = "";
-                    manDateTimeMinute2 = (byte)(outregs[103] & 0xff);
+                    manDateTimeMonth2 = (byte)(outregs[103] & 0xff);
                     manDateTimeYear2 = (byte)((outregs[103] >> 8) & 0xff);
-                    if (manDateTimeMinute2 < 10)
+                    if (manDateTimeMonth2 < 10)
                     {
-                        ozelDateVal = (Int32.Parse((manDateTimeYear2 + 2000) + "")) + "/0" + manDateTimeMinute2 + "";
+                        ozelDateVal = (Int32.Parse((manDateTimeYear2 + 2000) + "")) + "/0" + manDateTimeMonth2 + "";
                     }
                     else
                     {
-                        ozelDateVal = (Int32.Parse((manDateTimeYear2 + 2000) + "")) + "/" + manDateTimeMinute2 + "";
+                        ozelDateVal = (Int32.Parse((manDateTimeYear2 + 2000) + "")) + "/" + manDateTimeMonth2 + "";
                     }
                     device.XtrmManDate = ozelDateVal;
                     break;
@@ -879,25 +879,25 @@ namespace Gas_Monitor
 
                 //FW Date and Time
                 string fwDateVal;
-                byte fwDateTimeSecond = (byte)(outregs[47] & 0xff);
+                byte fwDateTimeMonth = (byte)(outregs[47] & 0xff);
                 byte fwDateTimeYear = (byte)((outregs[47] >> 8) & 0xff);
-                if (fwDateTimeSecond < 10)
+                if (fwDateTimeMonth < 10)
                 {
-                    fwDateVal = "0" + fwDateTimeSecond + ".20" + fwDateTimeYear;
+                    fwDateVal = "0" + fwDateTimeMonth + ".20" + fwDateTimeYear;
                 }
                 else
                 {
-                    fwDateVal = fwDateTimeSecond + ".20" + fwDateTimeYear;
+                    fwDateVal = fwDateTimeMonth + ".20" + fwDateTimeYear;
                 }
 
-                byte fwDateTimeMinute = (byte)((outregs[48] >> 8) & 0xff);
-                if (fwDateTimeMinute < 10)
+                byte fwDateTimeDay = (byte)((outregs[48] >> 8) & 0xff);
+                if (fwDateTimeDay < 10)
                 {
-                    fwDateVal = "0" + fwDateTimeMinute + "." + fwDateVal;
+                    fwDateVal = "0" + fwDateTimeDay + "." + fwDateVal;
                 }
                 else
                 {
-                    fwDateVal = fwDateTimeMinute + "." + fwDateVal;
+                    fwDateVal = fwDateTimeDay + "." + fwDateVal;
                 }
                 device.FwDateTime = fwDateVal;
 

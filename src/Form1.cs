@@ -136,11 +136,11 @@ namespace Gas_Monitor
             Settings _Settings = new Settings();
 
             // Any saved value other than the two known names falls back to Turkish, and
-            // CurrentLangauge is reset to match. dilSecimi must be set before InitializeComponent
+            // CurrentLanguage is reset to match. dilSecimi must be set before InitializeComponent
             // and before any GetTranslatedString call below, since those use it.
-            string CurrentLangauge = _Settings.Langue.ToString();
+            string CurrentLanguage = _Settings.Langue.ToString();
 
-            switch (CurrentLangauge)
+            switch (CurrentLanguage)
             {
                 case "Türkçe":
                     dilSecimi = "tr-TR";
@@ -150,7 +150,7 @@ namespace Gas_Monitor
                     break;
                 default:
                     dilSecimi = "tr-TR";
-                    CurrentLangauge = "Türkçe";
+                    CurrentLanguage = "Türkçe";
                     break;
             }
 
@@ -296,11 +296,11 @@ namespace Gas_Monitor
             // sorted by id, and the table is replaced by a sorted copy so that the sort order
             // holds in the table itself and not only in its view. This relies on real sensor ids
             // being above 0.
-            DataRow dataRow5 = this.dtSensor.NewRow();
+            DataRow placeholderRow = this.dtSensor.NewRow();
 
-            dataRow5["id"] = 0;
-            dataRow5["SENSOR"] = "Model Seçiniz";
-            this.dtSensor.Rows.Add(dataRow5);
+            placeholderRow["id"] = 0;
+            placeholderRow["SENSOR"] = "Model Seçiniz";
+            this.dtSensor.Rows.Add(placeholderRow);
             dtSensor.DefaultView.Sort = "id asc";
             this.dtSensor = this.dtSensor.DefaultView.ToTable();
         }

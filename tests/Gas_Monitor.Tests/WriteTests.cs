@@ -118,9 +118,9 @@ namespace Gas_Monitor.Tests
                     Assert.Equal("3950", app.Text("txtIR_THERMISTOR_BETA"));
                     Choose(app.Get<ComboBox>("cbGazTipi"), "name", "HYDROGEN");
                     Assert.Equal(new object[] { "METAN", "PENTAN", "PROPAN", "HİDROJEN" }, app.Get<ComboBox>("relative_sens").Items.Cast<object>().ToArray());
-                    app.Get<CheckBox>("cbZeroSpreoins").Checked = true;
+                    app.Get<CheckBox>("cbZeroSpread").Checked = true;
                     Assert.Equal(4.3m, app.Get<NumericUpDown>("nAnalogOutLevel3Zero").Maximum);
-                    app.Get<CheckBox>("cbZeroSpreoins").Checked = false;
+                    app.Get<CheckBox>("cbZeroSpread").Checked = false;
                     Assert.Equal(4m, app.Get<NumericUpDown>("nAnalogOutLevel3Zero").Maximum);
                 }
             });
