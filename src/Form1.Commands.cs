@@ -103,19 +103,19 @@ namespace Gas_Monitor
             // Unit codes: PPB=1, PPM=2, VOL=3, LEL=4. Any other text leaves register 5 at 0.
             if(cbBirim.SelectedItem.ToString() == "PPB")
             {
-                writeBuffer[5] = UInt16.Parse("1");
+                writeBuffer[5] = 1;
             }
             if(cbBirim.SelectedItem.ToString() == "PPM")
             {
-                writeBuffer[5] = UInt16.Parse("2");
+                writeBuffer[5] = 2;
             }
             else if (cbBirim.SelectedItem.ToString() == "VOL")
             {
-                writeBuffer[5] = UInt16.Parse("3");
+                writeBuffer[5] = 3;
             }
             else if (cbBirim.SelectedItem.ToString() == "LEL")
             {
-                writeBuffer[5] = UInt16.Parse("4");
+                writeBuffer[5] = 4;
             }
 
             decimal measuring_range = decimal.Parse(max_measr_range.Text, System.Globalization.CultureInfo.CurrentCulture);
@@ -157,7 +157,7 @@ namespace Gas_Monitor
                 // If the relative-sensitivity gas is not found in dtGas, gas code 31 is written
                 // instead. The lookup column depends on the UI language, because the gas names are
                 // stored per language.
-                writeBuffer[8] = UInt16.Parse("31");
+                writeBuffer[8] = 31;
             }
             writeBuffer[12] = UInt16.Parse(ir_peak_rd_delay.Text);
             writeBuffer[13] = UInt16.Parse(ir_deep_rd_delay.Text);
@@ -167,10 +167,10 @@ namespace Gas_Monitor
             // register, first character in the high byte. For example, "AB" becomes 0x4142. Text
             // longer than 8 characters is cut to its first 8 bytes.
             byte[] sensorSerialNo = Encoding.ASCII.GetBytes(serial_number.Text.PadLeft(8, ' '));
-            writeBuffer[15] = (UInt16)((UInt16)((UInt16)sensorSerialNo[0] << 8) | sensorSerialNo[1]);
-            writeBuffer[16] = (UInt16)((UInt16)((UInt16)sensorSerialNo[2] << 8) + sensorSerialNo[3]);
-            writeBuffer[17] = (UInt16)((UInt16)((UInt16)sensorSerialNo[4] << 8) + sensorSerialNo[5]);
-            writeBuffer[18] = (UInt16)((UInt16)((UInt16)sensorSerialNo[6] << 8) + sensorSerialNo[7]);
+            writeBuffer[15] = (UInt16)((sensorSerialNo[0] << 8) | sensorSerialNo[1]);
+            writeBuffer[16] = (UInt16)((sensorSerialNo[2] << 8) + sensorSerialNo[3]);
+            writeBuffer[17] = (UInt16)((sensorSerialNo[4] << 8) + sensorSerialNo[5]);
+            writeBuffer[18] = (UInt16)((sensorSerialNo[6] << 8) + sensorSerialNo[7]);
 
             // Only the first 8 bytes of the manufacturer id reach registers 19 to 22. Shorter text
             // is zero-filled by the 32-byte array, and text over 32 bytes would not fit it.
@@ -186,7 +186,7 @@ namespace Gas_Monitor
             }
             for (int i = 0; i < 4; i++)
             {
-                writeBuffer[19 + i] = (UInt16)((UInt16)((UInt16)sensorManufacturerId[i * 2] << 8) + sensorManufacturerId[i * 2 + 1]);
+                writeBuffer[19 + i] = (UInt16)((sensorManufacturerId[i * 2] << 8) + sensorManufacturerId[i * 2 + 1]);
             }
 
             // Each alarm takes two registers: (auto-reset << 8 | relay) and (direction << 8 | off
@@ -205,8 +205,8 @@ namespace Gas_Monitor
             else
                 a1[2] = 1;
             a1[3] = (byte)nA1OffDelay.Value;
-            writeBuffer[23] = (UInt16)((UInt16)((UInt16)a1[0] << 8) + a1[1]);
-            writeBuffer[24] = (UInt16)((UInt16)((UInt16)a1[2] << 8) + a1[3]);
+            writeBuffer[23] = (UInt16)((a1[0] << 8) + a1[1]);
+            writeBuffer[24] = (UInt16)((a1[2] << 8) + a1[3]);
 
             if (cbA2AutoReset.Checked == true)
                 a2[0] = 1;
@@ -221,8 +221,8 @@ namespace Gas_Monitor
             else
                 a2[2] = 1;
             a2[3] = (byte)nA2OffDelay.Value;
-            writeBuffer[25] = (UInt16)((UInt16)((UInt16)a2[0] << 8) + a2[1]);
-            writeBuffer[26] = (UInt16)((UInt16)((UInt16)a2[2] << 8) + a2[3]);
+            writeBuffer[25] = (UInt16)((a2[0] << 8) + a2[1]);
+            writeBuffer[26] = (UInt16)((a2[2] << 8) + a2[3]);
 
             if (cbA3AutoReset.Checked == true)
                 a3[0] = 1;
@@ -237,14 +237,14 @@ namespace Gas_Monitor
             else
                 a3[2] = 1;
             a3[3] = (byte)nA3OffDelay.Value;
-            writeBuffer[27] = (UInt16)((UInt16)((UInt16)a3[0] << 8) + a3[1]);
-            writeBuffer[28] = (UInt16)((UInt16)((UInt16)a3[2] << 8) + a3[3]);
+            writeBuffer[27] = (UInt16)((a3[0] << 8) + a3[1]);
+            writeBuffer[28] = (UInt16)((a3[2] << 8) + a3[3]);
 
             // Test cycle value as shown in the combo. The text must be a plain integer.
             writeBuffer[29] = UInt16.Parse(cbTestDateCycle.SelectedItem.ToString());
 
             writeBuffer[36] = UInt16.Parse(CALB_DURATION.Text);
-            writeBuffer[37] = UInt16.Parse("0");
+            writeBuffer[37] = 0;
 
             uint temp;
             uint temp_noise, temp_alpha, temp_alpha_noise;
@@ -400,13 +400,13 @@ namespace Gas_Monitor
                                 writeBuffer[66] = UInt16.Parse(volt.ToString());
                             }
                             else
-                                writeBuffer[66] = UInt16.Parse("33");
+                                writeBuffer[66] = 33;
                         }
                         else
-                            writeBuffer[66] = UInt16.Parse("33");
+                            writeBuffer[66] = 33;
                     }
                     else
-                        writeBuffer[66] = UInt16.Parse("33");
+                        writeBuffer[66] = 33;
                 }
                 else
                 {
@@ -492,13 +492,13 @@ namespace Gas_Monitor
                             writeBuffer[66] = UInt16.Parse(volt.ToString());
                         }
                         else
-                            writeBuffer[66] = UInt16.Parse("33");
+                            writeBuffer[66] = 33;
                     }
                     else
-                        writeBuffer[66] = UInt16.Parse("33");
+                        writeBuffer[66] = 33;
                 }
                 else
-                    writeBuffer[66] = UInt16.Parse("33");
+                    writeBuffer[66] = 33;
             }
             
 

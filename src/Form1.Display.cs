@@ -40,10 +40,8 @@ namespace Gas_Monitor
                 // These dates, like FWDate, are day.month.year whatever the culture's own order.
                 DateTime tarih = DateTime.ParseExact("12.10.2018", "dd.MM.yyyy", null, DateTimeStyles.None);
 
-                Dedektor det = new Dedektor();
-                // The cast replaces the instance created above; a non-Dedektor argument throws
-                // InvalidCastException.
-                det = (Dedektor)dedektor;
+                // A non-Dedektor argument throws InvalidCastException.
+                Dedektor det = (Dedektor)dedektor;
 
                 // A null GasType is treated as "no valid reading" and the whole update is skipped,
                 // leaving every field at its last value.

@@ -19,7 +19,7 @@ namespace Gas_Monitor
             logArr = new string[250];
             waitForm.Show(this);
             //log sayısı
-            PollFunctionEventLogRead(4119, 20881, 255);
+            PollFunctionEventLogRead(0x1017, 0x5191, 255);
             // logStartIndex is used only after this first request and read, so this pair must stay
             // ahead of the loop.
             Thread.Sleep(100);
@@ -29,7 +29,7 @@ namespace Gas_Monitor
             {
                 // i never goes below 0 here; Convert.ToUInt16 throws OverflowException above
                 // 65535.
-                PollFunctionEventLogRead(4119, 20881, System.Convert.ToUInt16(i));
+                PollFunctionEventLogRead(0x1017, 0x5191, System.Convert.ToUInt16(i));
                 // The wait separates each request from its read and blocks the UI thread: 100
                 // entries take about 5 s plus the first 100 ms.
                 Thread.Sleep(50);
@@ -412,14 +412,14 @@ namespace Gas_Monitor
         {
             if (cbZeroSpread.Checked)
             {
-                nAnalogOutLevel3Zero.Maximum = decimal.Parse("4.3", System.Globalization.CultureInfo.InvariantCulture);
+                nAnalogOutLevel3Zero.Maximum = 4.3m;
             }
             else
             {
-                nAnalogOutLevel3Zero.Maximum = decimal.Parse("4");
-                nAnalogOutLevel1WarmUp.Maximum = decimal.Parse("4");
-                nAnalogOutLevel2Calibration.Maximum = decimal.Parse("4");
-                nAnalogOutLevel2Inhibit.Maximum = decimal.Parse("4");
+                nAnalogOutLevel3Zero.Maximum = 4;
+                nAnalogOutLevel1WarmUp.Maximum = 4;
+                nAnalogOutLevel2Calibration.Maximum = 4;
+                nAnalogOutLevel2Inhibit.Maximum = 4;
             }
         }
 

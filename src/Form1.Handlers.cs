@@ -216,7 +216,7 @@ namespace Gas_Monitor
             isPolling = false;
             StopPoll();
 
-            isConnected = default;
+            isConnected = false;
 
             DoGUIStatus("Not connected");
             btnStop.Enabled = false;
@@ -236,7 +236,7 @@ namespace Gas_Monitor
             listPointsGCV.Clear();
             listPointsTWA.Clear();
 
-            isLogging = default;
+            isLogging = false;
             if (logger != null)
                 logger.Close();
 
@@ -569,15 +569,15 @@ namespace Gas_Monitor
             // byte first. For example "AB" becomes six spaces then "AB", so register 6 holds
             // 0x4142. Text longer than 8 characters is cut to its first 8 bytes.
             byte[] seriNo1 = Encoding.ASCII.GetBytes(baseSeriNo.Text.PadLeft(8, ' '));
-            values[3] = (ushort)((((byte)seriNo1.GetValue(0)) << 8) | (((byte)seriNo1.GetValue(1))));
-            values[4] = (ushort)((((byte)seriNo1.GetValue(2)) << 8) | (((byte)seriNo1.GetValue(3))));
-            values[5] = (ushort)((((byte)seriNo1.GetValue(4)) << 8) | (((byte)seriNo1.GetValue(5))));
-            values[6] = (ushort)((((byte)seriNo1.GetValue(6)) << 8) | (((byte)seriNo1.GetValue(7))));
+            values[3] = (ushort)((seriNo1[0] << 8) | seriNo1[1]);
+            values[4] = (ushort)((seriNo1[2] << 8) | seriNo1[3]);
+            values[5] = (ushort)((seriNo1[4] << 8) | seriNo1[5]);
+            values[6] = (ushort)((seriNo1[6] << 8) | seriNo1[7]);
             byte[] seriNo2 = Encoding.ASCII.GetBytes(txtSensorSeriNo.Text.PadLeft(8, ' '));
-            values[7] = (ushort)((((byte)seriNo2.GetValue(0)) << 8) | (((byte)seriNo2.GetValue(1))));
-            values[8] = (ushort)((((byte)seriNo2.GetValue(2)) << 8) | (((byte)seriNo2.GetValue(3))));
-            values[9] = (ushort)((((byte)seriNo2.GetValue(4)) << 8) | (((byte)seriNo2.GetValue(5))));
-            values[10] = (ushort)((((byte)seriNo2.GetValue(6)) << 8) | (((byte)seriNo2.GetValue(7))));
+            values[7] = (ushort)((seriNo2[0] << 8) | seriNo2[1]);
+            values[8] = (ushort)((seriNo2[2] << 8) | seriNo2[3]);
+            values[9] = (ushort)((seriNo2[4] << 8) | seriNo2[5]);
+            values[10] = (ushort)((seriNo2[6] << 8) | seriNo2[7]);
             DateTime now = DateTime.Now;
             // Date and time are packed as two bytes per register: year minus 2000 with month, then
             // day in the high byte, then hour with minute, then second in the high byte. For
@@ -603,7 +603,7 @@ namespace Gas_Monitor
                 locText[i] = byteLocText[i];
             }
             for (int i = 0; i < 16; i++)
-                values[15 + i] = (ushort)((((byte)locText.GetValue(2 * i)) << 8) | (((byte)locText.GetValue((2 * i) + 1))));
+                values[15 + i] = (ushort)((locText[2 * i] << 8) | locText[(2 * i) + 1]);
             if (cbTestWarning.Checked)
                 values[31] = 1;
             if (cbZeroSpread.Checked)
@@ -667,13 +667,13 @@ namespace Gas_Monitor
 
             if (cbBaudRate.SelectedItem.ToString() == "9600")
             {
-                values[46] = (ushort)((((byte)rb96.GetValue(2)) << 8) | (((byte)rb96.GetValue(3))));
-                values[45] = (ushort)((((byte)rb96.GetValue(0)) << 8) | (((byte)rb96.GetValue(1))));
+                values[46] = (ushort)((rb96[2] << 8) | rb96[3]);
+                values[45] = (ushort)((rb96[0] << 8) | rb96[1]);
             }
             else
             {
-                values[46] = (ushort)((((byte)rb576.GetValue(2)) << 8) | (((byte)rb576.GetValue(3))));
-                values[45] = (ushort)((((byte)rb576.GetValue(0)) << 8) | (((byte)rb576.GetValue(1))));
+                values[46] = (ushort)((rb576[2] << 8) | rb576[3]);
+                values[45] = (ushort)((rb576[0] << 8) | rb576[1]);
             }
             if (cbKalibrasyonHataIptal.Checked)
                 values[47] = 1;

@@ -25,7 +25,7 @@ namespace Gas_Monitor
             pollCount++;
             ushort start, size;
             String statusMsg = "";
-            start = Convert.ToUInt16("0");
+            start = 0;
             DateTime maxDate;
             String frmt = "dd.MM.yyyy";
 
@@ -45,21 +45,21 @@ namespace Gas_Monitor
             // anything in between reads 106.
             if (dedektorModel != "P" && dedektorModel != "PQ")
             {
-                size = Convert.ToUInt16("108");
+                size = 108;
             }
             else if (Properties.Settings.Default.RegisterQTY != "")
             {
                 if (maxDate >= minDate)
                 {
-                    size = Convert.ToUInt16("108");
+                    size = 108;
                 }
                 else if (maxDate < maxDateO)
                 {
-                    size = Convert.ToUInt16("102");
+                    size = 102;
                 }
                 else
                 {
-                    size = Convert.ToUInt16("106");
+                    size = 106;
                 }
             }
             else
@@ -93,7 +93,6 @@ namespace Gas_Monitor
             }
 
             Dedektor device = new Dedektor();
-            String[] reading = new String[size];
 
             // Success is decided only by this exact status text from the Modbus layer, so the
             // texts compared here must match it character for character.
@@ -168,7 +167,7 @@ namespace Gas_Monitor
                     //Fault sebebi tablodaki code ile eşleştiriliyor 
                     int x;
                     string hexOutput;
-                    x = int.Parse(faultReason.ToString());
+                    x = faultReason;
                     // The fault table stores codes as "0x" plus two upper-case hex digits. For
                     // example, reason 10 is looked up as '0x0A'.
                     hexOutput = String.Format("{0:X2}", x);
@@ -193,7 +192,7 @@ namespace Gas_Monitor
                     {
                         // A code that is not in the table is shown as its decimal number in front
                         // of the state text.
-                        statusReasonVal = UInt16.Parse(faultReason.ToString()) + statusReasonVal;
+                        statusReasonVal = faultReason + statusReasonVal;
                     }
                 }
                 else if (statusReasonVal == ";GAS ALARM;")
@@ -245,16 +244,16 @@ namespace Gas_Monitor
                     // becomes -10, and with a factor of 10 that gives -1.
                     device.GasConctValue = ((decimal)((Int16)outregs[6])) / ((decimal)outregs[41]) + ""; //Gaz Konsantırasyon Değerini Bölüyor
                 }
-                device.GasConctPercent = ((decimal)((Int16)outregs[7])) + "";
+                device.GasConctPercent = (Int16)outregs[7] + "";
                 device.LTwaValue = outregs[8] + "";
                 device.STwaValue = outregs[9] + "";
                 device.ReadAdcValue = outregs[10] + "";
                 // The sensor temperature is signed, so 0xFFFB shows as -5.
-                device.SensorTemp = (Int16.Parse(((Int16)outregs[11]) + ""))+ "";
+                device.SensorTemp = (Int16)outregs[11] + "";
                 // Input voltage is stored in tenths, so 240 becomes 24. Current output is stored
                 // in hundredths, so 1200 becomes 12.
-                device.InVolValue = (float.Parse(outregs[12] + "")/10)+ "";
-                device.CurrentOutput = (float.Parse(outregs[13] + "")/100)+"";
+                device.InVolValue = ((float)outregs[12]/10)+ "";
+                device.CurrentOutput = ((float)outregs[13]/100)+"";
                 device.CurLineResistor = outregs[14]+ "";
                 string dateVal;
                 // The RTC text is assembled in pieces. The low byte of register 15 is padded to
@@ -309,11 +308,11 @@ namespace Gas_Monitor
                 device.FaultStatus = outregs[25] + "";
                 // Span time and span set time are stored as twice the displayed value, so 60 shows
                 // as 30.
-                device.CalibrationTime = (Int32.Parse((outregs[22]) + "")/2) + ""; //Calib Span Time
+                device.CalibrationTime = (outregs[22] / 2) + ""; //Calib Span Time
                 // Sensor and lamp voltages are stored in thousandths, so 2500 becomes 2.5.
-                device.SensorVolValue = (float.Parse(outregs[23] + "")/1000) + "";
-                device.LampVolValue = (float.Parse(outregs[24] + "")/1000) + "";
-                device.SpanSetTime = (Int32.Parse((outregs[21]) + "")/2) + ""; //Span Set Time
+                device.SensorVolValue = ((float)outregs[23]/1000) + "";
+                device.LampVolValue = ((float)outregs[24]/1000) + "";
+                device.SpanSetTime = (outregs[21] / 2) + ""; //Span Set Time
 
                 //Sensor Type Table Algoritması
                 DataRow[] drTypeRow = dtSensorType.Select("Code = '" + TabanDonusum(outregs[32], 16) + "'");
@@ -352,12 +351,12 @@ namespace Gas_Monitor
                 byte defConfigMA_LEVEL3_HIGH = (byte)((outregs[31] >> 8) & 0xff);
                 byte defConfigMA_LEVEL3_LOW = (byte)(outregs[31] & 0xff);
 
-                device.AnalogOutLevel1FaultState = (float.Parse(defConfigMA_LEVEL1.ToString())/10) + ""; //Fault durum çıkışı
-                device.AnalogOutLevel1WarmUp = (float.Parse(defConfigMA_LEVEL1_FLATL.ToString())/10) + ""; //Sensör ısındırma mod çıkışı
-                device.AnalogOutLevel2Calibration = (float.Parse(defConfigMA_LEVEL2_CAL.ToString())/10) + ""; //Sensör kalibrasyon modu çıkış
-                device.AnalogOutLevel2Inhibit = (float.Parse(defConfigMA_LEVEL2_IN.ToString())/10) + ""; //Sensör uyumu durum çıkışı
-                device.AnalogOutLevel3OverRange = (float.Parse(defConfigMA_LEVEL3_HIGH.ToString())/10) + ""; //Sensör hatası aşım çıkışı
-                device.AnalogOutLevel3Zero = (float.Parse(defConfigMA_LEVEL3_LOW.ToString())/10) + ""; //Sensör hatasız durum mod çıkışı
+                device.AnalogOutLevel1FaultState = ((float)defConfigMA_LEVEL1/10) + ""; //Fault durum çıkışı
+                device.AnalogOutLevel1WarmUp = ((float)defConfigMA_LEVEL1_FLATL/10) + ""; //Sensör ısındırma mod çıkışı
+                device.AnalogOutLevel2Calibration = ((float)defConfigMA_LEVEL2_CAL/10) + ""; //Sensör kalibrasyon modu çıkış
+                device.AnalogOutLevel2Inhibit = ((float)defConfigMA_LEVEL2_IN/10) + ""; //Sensör uyumu durum çıkışı
+                device.AnalogOutLevel3OverRange = ((float)defConfigMA_LEVEL3_HIGH/10) + ""; //Sensör hatası aşım çıkışı
+                device.AnalogOutLevel3Zero = ((float)defConfigMA_LEVEL3_LOW/10) + ""; //Sensör hatasız durum mod çıkışı
 
                 // scaleVal is used as the divisor for the calibration gas and, in a 108-register
                 // read, for the alarm levels and range. It is read even when it is zero; float
@@ -366,18 +365,18 @@ namespace Gas_Monitor
                 int scaleVal = Int32.Parse(device.ScalingFactor);
                 device.GasType = outregs[33] + ""; //Gaz tipi
                 device.MeasrUnit = outregs[34] + ""; //Okuma birimi
-                device.MaxMeasrVolume = (float.Parse(outregs[36]+"")/10) + ""; //Sensor Max Voltage
+                device.MaxMeasrVolume = ((float)outregs[36]/10) + ""; //Sensor Max Voltage
 
                 device.RelativeSens = outregs[37] + ""; //Gain Level //Seviye
 
-                device.SpanTemp =(float.Parse( (Int16)outregs[82]+"")/10) + ""; //Span Temp
+                device.SpanTemp =((float)(Int16)outregs[82]/10) + ""; //Span Temp
 
                 byte alarm1RlyFlags = (byte)(outregs[26] & 0xff);
                 byte alarm1RlyOffDelay = (byte)((outregs[26] >> 8) & 0xff);
                 // Only the low byte of each relay register is turned into bits. Bit 0 is auto
                 // reset, bit 1 is energised and bit 2 is the falling direction. The high byte is
                 // the off delay.
-                System.Collections.BitArray alarmRlyVer1 = new System.Collections.BitArray(BitConverter.GetBytes((Int16)alarm1RlyFlags).ToArray());
+                System.Collections.BitArray alarmRlyVer1 = new System.Collections.BitArray(BitConverter.GetBytes((Int16)alarm1RlyFlags));
                 device.Alarm1OffDelay = alarm1RlyOffDelay + ""; //Alarm off delay
                 if (alarmRlyVer1.Get(0))
                 {
@@ -406,7 +405,7 @@ namespace Gas_Monitor
 
                 byte alarm2RlyFlags = (byte)(outregs[27] & 0xff);
                 byte alarm2RlyOffDelay = (byte)((outregs[27] >> 8) & 0xff);
-                System.Collections.BitArray alarmRlyVer2 = new System.Collections.BitArray(BitConverter.GetBytes((Int16)alarm2RlyFlags).ToArray());
+                System.Collections.BitArray alarmRlyVer2 = new System.Collections.BitArray(BitConverter.GetBytes((Int16)alarm2RlyFlags));
                 device.Alarm2OffDelay = alarm2RlyOffDelay + "";
                 if (alarmRlyVer2.Get(0))
                 {
@@ -435,7 +434,7 @@ namespace Gas_Monitor
 
                 byte alarm3RlyFlags = (byte)(outregs[28] & 0xff);
                 byte alarm3RlyOffDelay = (byte)((outregs[28] >> 8) & 0xff);
-                System.Collections.BitArray alarmRlyVer3 = new System.Collections.BitArray(BitConverter.GetBytes((Int16)alarm3RlyFlags).ToArray());
+                System.Collections.BitArray alarmRlyVer3 = new System.Collections.BitArray(BitConverter.GetBytes((Int16)alarm3RlyFlags));
                 device.Alarm3OffDelay = alarm3RlyOffDelay + ""; 
                 if (alarmRlyVer3.Get(0))
                 {
@@ -599,7 +598,7 @@ namespace Gas_Monitor
                 byte xtrmFaultData = (byte)(outregs[77] & 0xff);
                 // Only the low byte of register 77 is used as flags. Bit 0 is bump test, bit 1 is
                 // zero, and bits 2 to 5 are the inhibit, due and battery flags.
-                System.Collections.BitArray xtrmConfigFault = new System.Collections.BitArray(BitConverter.GetBytes((Int16)xtrmFaultData).ToArray());
+                System.Collections.BitArray xtrmConfigFault = new System.Collections.BitArray(BitConverter.GetBytes((Int16)xtrmFaultData));
                 device.XtrmConfigZero = xtrmConfigFault[1].ToString();
                 device.XtrmConfigBumpTest = xtrmConfigFault[0].ToString();
                 device.RS485_FLT_INHIBIT1 = xtrmConfigFault[2].ToString(); //RS485_FLT_INHIBIT
@@ -672,7 +671,7 @@ namespace Gas_Monitor
                 device.CalbDuration = outregs[86] + "";
                 // The calibration gas is divided by the scaling factor here. Reads of 106 and 102
                 // registers then overwrite it with a tenths value.
-                device.CalbConcVal = ((float.Parse(outregs[83]+"" )) / scaleVal)+ ""; // kalibrasyon gaz miktarı
+                device.CalbConcVal = ((float)outregs[83] / scaleVal)+ ""; // kalibrasyon gaz miktarı
                 device.SecondSpanVal = outregs[87]+"";
                 device.IrThermistorRes = outregs[88]+"";
                 device.IrThermistorBeta = outregs[89]+"";
@@ -713,10 +712,10 @@ namespace Gas_Monitor
                 {
                     case "108":
 
-                        device.Alarm3Level = (float.Parse(outregs[40] + "") / scaleVal) + "";
-                        device.Alarm2Level = (float.Parse(outregs[39] + "") / scaleVal) + "";
-                        device.Alarm1Level = (float.Parse(outregs[38] + "") / scaleVal) + "";
-                        device.MaxMeasrRange = (float.Parse(outregs[35] + "") / scaleVal) + "";
+                        device.Alarm3Level = ((float)outregs[40] / scaleVal) + "";
+                        device.Alarm2Level = ((float)outregs[39] / scaleVal) + "";
+                        device.Alarm1Level = ((float)outregs[38] / scaleVal) + "";
+                        device.MaxMeasrRange = ((float)outregs[35] / scaleVal) + "";
                         byte a1Histerisiz = (byte)((outregs[104] >> 8) & 0xff);
                         byte a2Histerisiz = (byte)(outregs[104] & 0xff);
                         byte a3Histerisiz = (byte)((outregs[105] >> 8) & 0xff);
@@ -725,8 +724,8 @@ namespace Gas_Monitor
                         device.A3Histerisiz = a3Histerisiz.ToString();
                         // The PID register is shown one higher than the value stored, so 0 shows
                         // as 1. Sensor voltage is shown in tenths.
-                        device.PID_register1 = (Int32.Parse(outregs[106] + "")+1) + "";
-                        device.SensorGerilimi = (float.Parse(outregs[107] + "")/10) + "";
+                        device.PID_register1 = (outregs[106] + 1) + "";
+                        device.SensorGerilimi = ((float)outregs[107]/10) + "";
                         manDateVal = "";
                         byte manDateTimeMonth = (byte)(outregs[102] & 0xff);
                         byte manDateTimeYear = (byte)((outregs[102] >> 8) & 0xff);
@@ -734,11 +733,11 @@ namespace Gas_Monitor
                         {
                             // The year byte is an offset from 2000 and the month is padded. For
                             // example, year byte 23 and month byte 4 give "2023/04".
-                            manDateVal = (Int32.Parse((manDateTimeYear + 2000) + "")) + "/0" + manDateTimeMonth + "";
+                            manDateVal = (manDateTimeYear + 2000) + "/0" + manDateTimeMonth + "";
                         }
                         else
                         {
-                            manDateVal = (Int32.Parse((manDateTimeYear + 2000) + "")) + "/" + manDateTimeMonth + "";
+                            manDateVal = (manDateTimeYear + 2000) + "/" + manDateTimeMonth + "";
                         }
                         device.SensorManDate = manDateVal;
                         ozelDateVal = "";
@@ -746,20 +745,20 @@ namespace Gas_Monitor
                         manDateTimeYear = (byte)((outregs[103] >> 8) & 0xff);
                         if (manDateTimeMonth < 10)
                         {
-                            ozelDateVal = (Int32.Parse((manDateTimeYear + 2000) + "")) + "/0" + manDateTimeMonth + "";
+                            ozelDateVal = (manDateTimeYear + 2000) + "/0" + manDateTimeMonth + "";
                         }
                         else
                         {
-                            ozelDateVal = (Int32.Parse((manDateTimeYear + 2000) + "")) + "/" + manDateTimeMonth + "";
+                            ozelDateVal = (manDateTimeYear + 2000) + "/" + manDateTimeMonth + "";
                         }
                         device.XtrmManDate = ozelDateVal;
                         break;
                     case "106":
-                    device.CalbConcVal = (float.Parse(outregs[83] + "")/10) + "";
-                    device.Alarm3Level = (float.Parse(outregs[40] + "")/10) + "";
-                    device.Alarm2Level = (float.Parse(outregs[39] + "")/10) + "";
-                    device.Alarm1Level = (float.Parse(outregs[38] + "")/10) + "";
-                    device.MaxMeasrRange = (float.Parse(outregs[35] + "") / 10) + "";
+                    device.CalbConcVal = ((float)outregs[83]/10) + "";
+                    device.Alarm3Level = ((float)outregs[40]/10) + "";
+                    device.Alarm2Level = ((float)outregs[39]/10) + "";
+                    device.Alarm1Level = ((float)outregs[38]/10) + "";
+                    device.MaxMeasrRange = ((float)outregs[35] / 10) + "";
                     byte a1Histrsiz = (byte)((outregs[104] >> 8) & 0xff);
                     byte a2Histrsiz = (byte)(outregs[104] & 0xff);
                     byte a3Histrsiz = (byte)((outregs[105] >> 8) & 0xff);
@@ -771,11 +770,11 @@ namespace Gas_Monitor
                     byte manDateTimeYear2 = (byte)((outregs[102] >> 8) & 0xff);
                     if (manDateTimeMonth2 < 10)
                     {
-                        manDateVal2 = (Int32.Parse((manDateTimeYear2 + 2000) + "")) + "/0" + manDateTimeMonth2 + "";
+                        manDateVal2 = (manDateTimeYear2 + 2000) + "/0" + manDateTimeMonth2 + "";
                     }
                     else
                     {
-                        manDateVal2 = (Int32.Parse((manDateTimeYear2 + 2000) + "")) + "/" + manDateTimeMonth2 + "";
+                        manDateVal2 = (manDateTimeYear2 + 2000) + "/" + manDateTimeMonth2 + "";
                     }
                     device.SensorManDate = manDateVal2;
                     ozelDateVal = "";
@@ -783,20 +782,20 @@ namespace Gas_Monitor
                     manDateTimeYear2 = (byte)((outregs[103] >> 8) & 0xff);
                     if (manDateTimeMonth2 < 10)
                     {
-                        ozelDateVal = (Int32.Parse((manDateTimeYear2 + 2000) + "")) + "/0" + manDateTimeMonth2 + "";
+                        ozelDateVal = (manDateTimeYear2 + 2000) + "/0" + manDateTimeMonth2 + "";
                     }
                     else
                     {
-                        ozelDateVal = (Int32.Parse((manDateTimeYear2 + 2000) + "")) + "/" + manDateTimeMonth2 + "";
+                        ozelDateVal = (manDateTimeYear2 + 2000) + "/" + manDateTimeMonth2 + "";
                     }
                     device.XtrmManDate = ozelDateVal;
                     break;
                 default:
-                    device.CalbConcVal = (float.Parse(outregs[83] + "") / 10) + "";
-                    device.Alarm3Level = (float.Parse(outregs[40] + "") / 10) + "";
-                    device.Alarm2Level = (float.Parse(outregs[39] + "") / 10) + "";
-                    device.Alarm1Level = (float.Parse(outregs[38] + "") / 10) + "";
-                    device.MaxMeasrRange = (float.Parse(outregs[35] + "") / 10) + "";
+                    device.CalbConcVal = ((float)outregs[83] / 10) + "";
+                    device.Alarm3Level = ((float)outregs[40] / 10) + "";
+                    device.Alarm2Level = ((float)outregs[39] / 10) + "";
+                    device.Alarm1Level = ((float)outregs[38] / 10) + "";
+                    device.MaxMeasrRange = ((float)outregs[35] / 10) + "";
                     break;
             }
                 isBusy = false;
@@ -811,9 +810,6 @@ namespace Gas_Monitor
                 // A timeout or a cancelled read keeps polling active. It reports the message and
                 // sets isFirst so that the next poll reads the firmware date and model again.
                 isCalibration = false;
-                Dedektor device1 = new Dedektor();
-                device1.DeviceStatus = "0;0;";
-                device1.GasConctValue = "0.0";
                 
                 DoGUIStatus(statusMsg);
                 isBusy = false;
@@ -838,13 +834,13 @@ namespace Gas_Monitor
             pollCount++;
             ushort start, size;
             String statusMsg = "";
-            start = Convert.ToUInt16("0");
+            start = 0;
 
             // 96 registers cover the highest index read here, which is 51. An 8-register read
             // leaves the rest of the array 0.
             if (Properties.Settings.Default.RegisterQTY != "")
             {
-                size = Convert.ToUInt16("96");
+                size = 96;
             }
             else
             {
@@ -864,7 +860,6 @@ namespace Gas_Monitor
             }
 
             Dedektor device = new Dedektor();
-            String[] reading = new String[size];
 
             if (statusMsg == "Read successful")
             {
@@ -923,9 +918,6 @@ namespace Gas_Monitor
                    statusMsg == "Bir iş parçacığı çıkışı veya bir uygulama isteği nedeniyle G/Ç işlemi iptal edildi.\r\n" )
             {
                 isCalibration = false;
-                Dedektor device1 = new Dedektor();
-                device1.DeviceStatus = "0;0;";
-                device1.GasConctValue = "0.0";
 
                 DoGUIStatus(statusMsg);
                 isBusy = false;
